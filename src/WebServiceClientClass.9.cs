@@ -5,10 +5,6 @@ using System.Security.Principal;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml.Xsl;
-using ePlusHelper;
-using ePlusSqlHelper;
-using FlowWebServiceB2B.EPlusRef;
-using InsightBPMProperties.EPlus;
 using InsightUtils;
 using Microsoft.Win32;
 

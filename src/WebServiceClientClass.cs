@@ -37,6 +37,7 @@ namespace WebServiceClient
             // Calls authenticate as the Windows user running the process.
             m_InsightWS.Credentials = System.Net.CredentialCache.DefaultCredentials;
             m_InsightWS.Timeout = WebServiceClientTimeOut;
+            System.Net.ServicePointManager.CertificatePolicy = new AcceptAllCertificatePolicy();
             
             // If it is Windows version 6.2 or later, the proxy settings has to be set with the default values for
             //  the web service request. Otherwise, name resolution error occurs.

@@ -5,10 +5,6 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 
 namespace WebServiceClient.InsightWSProxy {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="InsightWSSoap", Namespace="http://solidedge.com/WSSWebServices/InsightWS")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
     public partial class InsightWS : System.Web.Services.Protocols.SoapHttpClientProtocol {
         

@@ -117,11 +117,11 @@ namespace WebServiceClient.InsightWSProxy {
         
         private void OnJWSS_GetAllSubSitesFromTheSiteOperationCompleted(object arg) {
             // With no subscriber, the result is dropped, including any error or cancellation.
-            if ((this.d != null)) {
+            if ((this.JWSS_GetAllSubSitesFromTheSiteCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The event args carry Error and Cancelled alongside the results, so handlers need
                 // to check those before reading the result.
-                this.d(this, new JWSS_GetAllSubSitesFromTheSiteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.JWSS_GetAllSubSitesFromTheSiteCompleted(this, new JWSS_GetAllSubSitesFromTheSiteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -158,9 +158,9 @@ namespace WebServiceClient.InsightWSProxy {
         
         private void OnJWSS_CheckoutOperationCompleted(object arg) {
             // With no subscriber, the checkout outcome and any error are dropped.
-            if ((this.f != null)) {
+            if ((this.JWSS_CheckoutCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.f(this, new JWSS_CheckoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.JWSS_CheckoutCompleted(this, new JWSS_CheckoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -195,9 +195,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_UndoCheckoutOperationCompleted(object arg) {
-            if ((this.g != null)) {
+            if ((this.JWSS_UndoCheckoutCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.g(this, new JWSS_UndoCheckoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.JWSS_UndoCheckoutCompleted(this, new JWSS_UndoCheckoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -236,9 +236,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_CheckinOperationCompleted(object arg) {
-            if ((this.h != null)) {
+            if ((this.JWSS_CheckinCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.h(this, new JWSS_CheckinCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.JWSS_CheckinCompleted(this, new JWSS_CheckinCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -302,9 +302,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_MoveFileWithinSiteOperationCompleted(object arg) {
-            if ((this.i != null)) {
+            if ((this.JWSS_MoveFileWithinSiteCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.i(this, new JWSS_MoveFileWithinSiteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.JWSS_MoveFileWithinSiteCompleted(this, new JWSS_MoveFileWithinSiteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -365,9 +365,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_MoveFileAcrossSitesOperationCompleted(object arg) {
-            if ((this.j != null)) {
+            if ((this.JWSS_MoveFileAcrossSitesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.j(this, new JWSS_MoveFileAcrossSitesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.JWSS_MoveFileAcrossSitesCompleted(this, new JWSS_MoveFileAcrossSitesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -421,9 +421,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_GetAllSitesOperationCompleted(object arg) {
-            if ((this.k != null)) {
+            if ((this.JWSS_GetAllSitesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.k(this, new JWSS_GetAllSitesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.JWSS_GetAllSitesCompleted(this, new JWSS_GetAllSitesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -483,9 +483,9 @@ namespace WebServiceClient.InsightWSProxy {
         
         private void OnJWSS_GetDocumentLibrariesFromTheSiteOperationCompleted(object arg) {
             // With no subscriber, the URL and title returned by the server are dropped.
-            if ((this.l != null)) {
+            if ((this.JWSS_GetDocumentLibrariesFromTheSiteCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.l(this, new JWSS_GetDocumentLibrariesFromTheSiteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.JWSS_GetDocumentLibrariesFromTheSiteCompleted(this, new JWSS_GetDocumentLibrariesFromTheSiteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -369,9 +369,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_GetPropertiesInformationOperationCompleted(object arg) {
-            if ((this.JWSS_GetPropertiesInformationCompleted != null)) {
+            if ((this.s != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.JWSS_GetPropertiesInformationCompleted(this, new JWSS_GetPropertiesInformationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.s(this, new JWSS_GetPropertiesInformationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -416,9 +416,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_CreateEmptyFileOperationCompleted(object arg) {
-            if ((this.JWSS_CreateEmptyFileCompleted != null)) {
+            if ((this.t != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.JWSS_CreateEmptyFileCompleted(this, new JWSS_CreateEmptyFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.t(this, new JWSS_CreateEmptyFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -464,9 +464,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_CreateFoldersInThisURLOperationCompleted(object arg) {
-            if ((this.JWSS_CreateFoldersInThisURLCompleted != null)) {
+            if ((this.u != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.JWSS_CreateFoldersInThisURLCompleted(this, new JWSS_CreateFoldersInThisURLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.u(this, new JWSS_CreateFoldersInThisURLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -533,9 +533,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_DeleteFilesOrFoldersOperationCompleted(object arg) {
-            if ((this.JWSS_DeleteFilesOrFoldersCompleted != null)) {
+            if ((this.v != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.JWSS_DeleteFilesOrFoldersCompleted(this, new JWSS_DeleteFilesOrFoldersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.v(this, new JWSS_DeleteFilesOrFoldersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -5,10 +5,6 @@ namespace WebServiceClient.InsightWSProxy {
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="InsightWSSoap", Namespace="http://vendor.example/WSSWebServices/InsightWS")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
     public partial class InsightWS : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
@@ -21,9 +17,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_GetConfigDataBaseOperationCompleted(object arg) {
-            if ((this.JWSS_GetConfigDataBaseCompleted != null)) {
+            if ((this.ag != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.JWSS_GetConfigDataBaseCompleted(this, new JWSS_GetConfigDataBaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ag(this, new JWSS_GetConfigDataBaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -62,9 +58,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_SetEventSinkForDocLibOperationCompleted(object arg) {
-            if ((this.JWSS_SetEventSinkForDocLibCompleted != null)) {
+            if ((this.ah != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.JWSS_SetEventSinkForDocLibCompleted(this, new JWSS_SetEventSinkForDocLibCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ah(this, new JWSS_SetEventSinkForDocLibCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -106,9 +102,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_SetSiteAttributesOperationCompleted(object arg) {
-            if ((this.JWSS_SetSiteAttributesCompleted != null)) {
+            if ((this.ai != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.JWSS_SetSiteAttributesCompleted(this, new JWSS_SetSiteAttributesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ai(this, new JWSS_SetSiteAttributesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -153,9 +149,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_SendRequestOperationCompleted(object arg) {
-            if ((this.JWSS_SendRequestCompleted != null)) {
+            if ((this.aj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.JWSS_SendRequestCompleted(this, new JWSS_SendRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aj(this, new JWSS_SendRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -197,9 +193,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_CreateWebPartPageOperationCompleted(object arg) {
-            if ((this.JWSS_CreateWebPartPageCompleted != null)) {
+            if ((this.ak != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.JWSS_CreateWebPartPageCompleted(this, new JWSS_CreateWebPartPageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ak(this, new JWSS_CreateWebPartPageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -243,9 +239,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_GetDocumentLibrariesFromTheSiteUrlOperationCompleted(object arg) {
-            if ((this.JWSS_GetDocumentLibrariesFromTheSiteUrlCompleted != null)) {
+            if ((this.al != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.JWSS_GetDocumentLibrariesFromTheSiteUrlCompleted(this, new JWSS_GetDocumentLibrariesFromTheSiteUrlCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.al(this, new JWSS_GetDocumentLibrariesFromTheSiteUrlCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -295,9 +291,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_WriteContentDatabasesToXMLOperationCompleted(object arg) {
-            if ((this.JWSS_WriteContentDatabasesToXMLCompleted != null)) {
+            if ((this.am != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.JWSS_WriteContentDatabasesToXMLCompleted(this, new JWSS_WriteContentDatabasesToXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.am(this, new JWSS_WriteContentDatabasesToXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -345,9 +341,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_GetDocLibMetadataXMLStringOperationCompleted(object arg) {
-            if ((this.JWSS_GetDocLibMetadataXMLStringCompleted != null)) {
+            if ((this.an != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.JWSS_GetDocLibMetadataXMLStringCompleted(this, new JWSS_GetDocLibMetadataXMLStringCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.an(this, new JWSS_GetDocLibMetadataXMLStringCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -405,9 +401,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_QueryUsingSQLOperationCompleted(object arg) {
-            if ((this.JWSS_QueryUsingSQLCompleted != null)) {
+            if ((this.ao != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.JWSS_QueryUsingSQLCompleted(this, new JWSS_QueryUsingSQLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ao(this, new JWSS_QueryUsingSQLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -451,9 +447,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_GetRevisionAccessOperationCompleted(object arg) {
-            if ((this.JWSS_GetRevisionAccessCompleted != null)) {
+            if ((this.ap != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.JWSS_GetRevisionAccessCompleted(this, new JWSS_GetRevisionAccessCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ap(this, new JWSS_GetRevisionAccessCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -496,9 +492,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_GetSPSDBUserInfoOperationCompleted(object arg) {
-            if ((this.JWSS_GetSPSDBUserInfoCompleted != null)) {
+            if ((this.aq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.JWSS_GetSPSDBUserInfoCompleted(this, new JWSS_GetSPSDBUserInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aq(this, new JWSS_GetSPSDBUserInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

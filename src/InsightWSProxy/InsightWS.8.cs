@@ -34,11 +34,11 @@ namespace WebServiceClient.InsightWSProxy {
         private void OnJWSS_GetMappedColNameForStdSPPropertyOperationCompleted(object arg) {
             // With no handler attached, the outcome is dropped, including any error, so a failed
             // asynchronous call goes unnoticed.
-            if ((this.JWSS_GetMappedColNameForStdSPPropertyCompleted != null)) {
+            if ((this.ar != null)) {
                 // The argument is the InvokeCompletedEventArgs built by InvokeAsync. Results,
                 // Error, Cancelled and UserState are passed on unchanged to the typed event args.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.JWSS_GetMappedColNameForStdSPPropertyCompleted(this, new JWSS_GetMappedColNameForStdSPPropertyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ar(this, new JWSS_GetMappedColNameForStdSPPropertyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -111,9 +111,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_GetPropertiesInformationForDocLibsOperationCompleted(object arg) {
-            if ((this.JWSS_GetPropertiesInformationForDocLibsCompleted != null)) {
+            if ((this.at != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.JWSS_GetPropertiesInformationForDocLibsCompleted(this, new JWSS_GetPropertiesInformationForDocLibsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.at(this, new JWSS_GetPropertiesInformationForDocLibsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -184,9 +184,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_GetDocumentLibrariesFromTheURLsOperationCompleted(object arg) {
-            if ((this.JWSS_GetDocumentLibrariesFromTheURLsCompleted != null)) {
+            if ((this.au != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.JWSS_GetDocumentLibrariesFromTheURLsCompleted(this, new JWSS_GetDocumentLibrariesFromTheURLsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.au(this, new JWSS_GetDocumentLibrariesFromTheURLsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -251,9 +251,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_MoveFilesOrFoldersToRecycleBinOperationCompleted(object arg) {
-            if ((this.JWSS_MoveFilesOrFoldersToRecycleBinCompleted != null)) {
+            if ((this.av != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.JWSS_MoveFilesOrFoldersToRecycleBinCompleted(this, new JWSS_MoveFilesOrFoldersToRecycleBinCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.av(this, new JWSS_MoveFilesOrFoldersToRecycleBinCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -320,9 +320,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_MoveFilesOrFoldersFromThisFolderToRecycleBinOperationCompleted(object arg) {
-            if ((this.JWSS_MoveFilesOrFoldersFromThisFolderToRecycleBinCompleted != null)) {
+            if ((this.aw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.JWSS_MoveFilesOrFoldersFromThisFolderToRecycleBinCompleted(this, new JWSS_MoveFilesOrFoldersFromThisFolderToRecycleBinCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aw(this, new JWSS_MoveFilesOrFoldersFromThisFolderToRecycleBinCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -380,9 +380,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_GetSiteUrlFormInputUrlWithSharepointVersionOperationCompleted(object arg) {
-            if ((this.JWSS_GetSiteUrlFormInputUrlWithSharepointVersionCompleted != null)) {
+            if ((this.ax != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.JWSS_GetSiteUrlFormInputUrlWithSharepointVersionCompleted(this, new JWSS_GetSiteUrlFormInputUrlWithSharepointVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ax(this, new JWSS_GetSiteUrlFormInputUrlWithSharepointVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -429,9 +429,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_UpdateNoteFieldPropertiesInTheDocLibOperationCompleted(object arg) {
-            if ((this.JWSS_UpdateNoteFieldPropertiesInTheDocLibCompleted != null)) {
+            if ((this.ay != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.JWSS_UpdateNoteFieldPropertiesInTheDocLibCompleted(this, new JWSS_UpdateNoteFieldPropertiesInTheDocLibCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ay(this, new JWSS_UpdateNoteFieldPropertiesInTheDocLibCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -473,9 +473,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_RestoreAllFilesFromRecycleBinOperationCompleted(object arg) {
-            if ((this.JWSS_RestoreAllFilesFromRecycleBinCompleted != null)) {
+            if ((this.az != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.JWSS_RestoreAllFilesFromRecycleBinCompleted(this, new JWSS_RestoreAllFilesFromRecycleBinCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.az(this, new JWSS_RestoreAllFilesFromRecycleBinCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -516,9 +516,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_RemoveAllFilesFromRecycleBinOperationCompleted(object arg) {
-            if ((this.JWSS_RemoveAllFilesFromRecycleBinCompleted != null)) {
+            if ((this.ba != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.JWSS_RemoveAllFilesFromRecycleBinCompleted(this, new JWSS_RemoveAllFilesFromRecycleBinCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ba(this, new JWSS_RemoveAllFilesFromRecycleBinCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -75,11 +75,11 @@ public int JWSS_IsVersioningEnabledForTheInputDocLib(string str_DocLibUrl, ref b
         /// silently.
         /// </summary>
         private void OnJWSS_IsVersioningEnabledForTheInputDocLibOperationCompleted(object arg) {
-    if ((this.JWSS_IsVersioningEnabledForTheInputDocLibCompleted != null)) {
+    if ((this.bb != null)) {
         System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
         // Results, Error and Cancelled are passed on unchanged. Handlers must check Error and
         // Cancelled before reading the result, since reading it after a failure throws.
-        this.JWSS_IsVersioningEnabledForTheInputDocLibCompleted(this, new JWSS_IsVersioningEnabledForTheInputDocLibCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        this.bb(this, new JWSS_IsVersioningEnabledForTheInputDocLibCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     }
 }
         
@@ -132,9 +132,9 @@ public int JWSS_ISDocumentParserEnabled(string str_DocLibUrl, ref bool bDocument
         /// discarded.
         /// </summary>
         private void OnJWSS_ISDocumentParserEnabledOperationCompleted(object arg) {
-    if ((this.JWSS_ISDocumentParserEnabledCompleted != null)) {
+    if ((this.bc != null)) {
         System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-        this.JWSS_ISDocumentParserEnabledCompleted(this, new JWSS_ISDocumentParserEnabledCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        this.bc(this, new JWSS_ISDocumentParserEnabledCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     }
 }
         
@@ -197,9 +197,9 @@ public int JWSS_GetAllSitesandDocumentLibraries(string strUrl, ref object[] list
         /// Without a subscriber the reply and any error are dropped.
         /// </summary>
         private void OnJWSS_GetAllSitesandDocumentLibrariesOperationCompleted(object arg) {
-    if ((this.JWSS_GetAllSitesandDocumentLibrariesCompleted != null)) {
+    if ((this.bd != null)) {
         System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-        this.JWSS_GetAllSitesandDocumentLibrariesCompleted(this, new JWSS_GetAllSitesandDocumentLibrariesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        this.bd(this, new JWSS_GetAllSitesandDocumentLibrariesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     }
 }
         
@@ -248,9 +248,9 @@ public int JWSS_AddFileTypesToServer(string serverurl, string serviceAppName) {
 }
         
         private void OnJWSS_AddFileTypesToServerOperationCompleted(object arg) {
-    if ((this.JWSS_AddFileTypesToServerCompleted != null)) {
+    if ((this.be != null)) {
         System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-        this.JWSS_AddFileTypesToServerCompleted(this, new JWSS_AddFileTypesToServerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        this.be(this, new JWSS_AddFileTypesToServerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     }
 }
         
@@ -296,9 +296,9 @@ public int JWSS_AddMeataDataPropertiesToServer(string serverurl, string serviceA
 }
         
         private void OnJWSS_AddMeataDataPropertiesToServerOperationCompleted(object arg) {
-    if ((this.JWSS_AddMeataDataPropertiesToServerCompleted != null)) {
+    if ((this.bf != null)) {
         System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-        this.JWSS_AddMeataDataPropertiesToServerCompleted(this, new JWSS_AddMeataDataPropertiesToServerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        this.bf(this, new JWSS_AddMeataDataPropertiesToServerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     }
 }
         
@@ -362,9 +362,9 @@ public int JWSS_QueryUsingFulltextSQL(string strQueryString, ref object[] PropsF
         /// If nothing is subscribed, the query result and any error are lost.
         /// </summary>
         private void OnJWSS_QueryUsingFulltextSQLOperationCompleted(object arg) {
-    if ((this.JWSS_QueryUsingFulltextSQLCompleted != null)) {
+    if ((this.bg != null)) {
         System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-        this.JWSS_QueryUsingFulltextSQLCompleted(this, new JWSS_QueryUsingFulltextSQLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        this.bg(this, new JWSS_QueryUsingFulltextSQLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     }
 }
         
@@ -416,9 +416,9 @@ public int JWSS_CheckCrawledProp(string serverurl, string serviceAppName, ref bo
 }
         
         private void OnJWSS_CheckCrawledPropOperationCompleted(object arg) {
-    if ((this.JWSS_CheckCrawledPropCompleted != null)) {
+    if ((this.bh != null)) {
         System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-        this.JWSS_CheckCrawledPropCompleted(this, new JWSS_CheckCrawledPropCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        this.bh(this, new JWSS_CheckCrawledPropCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     }
 }
         
@@ -462,9 +462,9 @@ public int JWSS_StartFullCrawl(string serverurl, string serviceAppName) {
 }
         
         private void OnJWSS_StartFullCrawlOperationCompleted(object arg) {
-    if ((this.JWSS_StartFullCrawlCompleted != null)) {
+    if ((this.bi != null)) {
         System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-        this.JWSS_StartFullCrawlCompleted(this, new JWSS_StartFullCrawlCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        this.bi(this, new JWSS_StartFullCrawlCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     }
 }
         
@@ -516,9 +516,9 @@ public int JWSS_IsCrawlCompleted(string serverurl, string serviceAppName, ref bo
 }
         
         private void OnJWSS_IsCrawlCompletedOperationCompleted(object arg) {
-    if ((this.JWSS_IsCrawlCompletedCompleted != null)) {
+    if ((this.bj != null)) {
         System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-        this.JWSS_IsCrawlCompletedCompleted(this, new JWSS_IsCrawlCompletedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        this.bj(this, new JWSS_IsCrawlCompletedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     }
 }
         
@@ -563,9 +563,9 @@ public int JWSS_RestartSearchServiceAndProcessFullCrawl(string serverurl, string
 }
         
         private void OnJWSS_RestartSearchServiceAndProcessFullCrawlOperationCompleted(object arg) {
-    if ((this.JWSS_RestartSearchServiceAndProcessFullCrawlCompleted != null)) {
+    if ((this.bk != null)) {
         System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-        this.JWSS_RestartSearchServiceAndProcessFullCrawlCompleted(this, new JWSS_RestartSearchServiceAndProcessFullCrawlCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        this.bk(this, new JWSS_RestartSearchServiceAndProcessFullCrawlCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     }
 }
         
@@ -604,6 +604,112 @@ public int JWSS_GetScopesForSearchApp(string serverurl, string serviceAppName, r
         /// </summary>
         public void JWSS_GetScopesForSearchAppAsync(string serverurl, string serviceAppName, object[] ListOfScopes) {
     this.JWSS_GetScopesForSearchAppAsync(serverurl, serviceAppName, ListOfScopes, null);
+}
+        
+        public void JWSS_GetScopesForSearchAppAsync(string serverurl, string serviceAppName, object[] ListOfScopes, object userState) {
+    if ((this.JWSS_GetScopesForSearchAppOperationCompleted == null)) {
+                this.JWSS_GetScopesForSearchAppOperationCompleted = new System.Threading.SendOrPostCallback(this.OnJWSS_GetScopesForSearchAppOperationCompleted);
+            }
+    this.InvokeAsync("JWSS_GetScopesForSearchApp", new object[] {
+                        serverurl,
+                        serviceAppName,
+                        ListOfScopes}, this.JWSS_GetScopesForSearchAppOperationCompleted, userState);
+}
+        
+        private void OnJWSS_GetScopesForSearchAppOperationCompleted(object arg) {
+    if ((this.bl != null)) {
+        System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+        this.bl(this, new JWSS_GetScopesForSearchAppCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+    }
+}
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://obtania.example/WSSWebServices/InsightWS/JWSS_GetSearchServiceApplicationNames", RequestNamespace="http://obtania.example/WSSWebServices/InsightWS", ResponseNamespace="http://obtania.example/WSSWebServices/InsightWS", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+public int JWSS_GetSearchServiceApplicationNames(string serverurl, ref object[] ListOfSearchServiceApps) {
+    object[] results = this.Invoke("JWSS_GetSearchServiceApplicationNames", new object[] {
+                        serverurl,
+                        ListOfSearchServiceApps});
+    ListOfSearchServiceApps = ((object[])(results[1]));
+    return ((int)(results[0]));
+}
+        
+        public System.IAsyncResult BeginJWSS_GetSearchServiceApplicationNames(string serverurl, object[] ListOfSearchServiceApps, System.AsyncCallback callback, object asyncState) {
+    return this.BeginInvoke("JWSS_GetSearchServiceApplicationNames", new object[] {
+                        serverurl,
+                        ListOfSearchServiceApps}, callback, asyncState);
+}
+        
+        public int EndJWSS_GetSearchServiceApplicationNames(System.IAsyncResult asyncResult, out object[] ListOfSearchServiceApps) {
+    object[] results = this.EndInvoke(asyncResult);
+    ListOfSearchServiceApps = ((object[])(results[1]));
+    return ((int)(results[0]));
+}
+        
+        public void JWSS_GetSearchServiceApplicationNamesAsync(string serverurl, object[] ListOfSearchServiceApps) {
+    this.JWSS_GetSearchServiceApplicationNamesAsync(serverurl, ListOfSearchServiceApps, null);
+}
+        
+        public void JWSS_GetSearchServiceApplicationNamesAsync(string serverurl, object[] ListOfSearchServiceApps, object userState) {
+    if ((this.JWSS_GetSearchServiceApplicationNamesOperationCompleted == null)) {
+                this.JWSS_GetSearchServiceApplicationNamesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnJWSS_GetSearchServiceApplicationNamesOperationCompleted);
+            }
+    this.InvokeAsync("JWSS_GetSearchServiceApplicationNames", new object[] {
+                        serverurl,
+                        ListOfSearchServiceApps}, this.JWSS_GetSearchServiceApplicationNamesOperationCompleted, userState);
+}
+        
+        private void OnJWSS_GetSearchServiceApplicationNamesOperationCompleted(object arg) {
+    if ((this.bm != null)) {
+        System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+        this.bm(this, new JWSS_GetSearchServiceApplicationNamesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+    }
+}
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://obtania.example/WSSWebServices/InsightWS/JWSS_GetScopesXMLFromServer", RequestNamespace="http://obtania.example/WSSWebServices/InsightWS", ResponseNamespace="http://obtania.example/WSSWebServices/InsightWS", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+public int JWSS_GetScopesXMLFromServer(out string ScopesXML) {
+    object[] results = this.Invoke("JWSS_GetScopesXMLFromServer", new object[0]);
+    ScopesXML = ((string)(results[1]));
+    return ((int)(results[0]));
+}
+        
+        public System.IAsyncResult BeginJWSS_GetScopesXMLFromServer(System.AsyncCallback callback, object asyncState) {
+    return this.BeginInvoke("JWSS_GetScopesXMLFromServer", new object[0], callback, asyncState);
+}
+        
+        public int EndJWSS_GetScopesXMLFromServer(System.IAsyncResult asyncResult, out string ScopesXML) {
+    object[] results = this.EndInvoke(asyncResult);
+    ScopesXML = ((string)(results[1]));
+    return ((int)(results[0]));
+}
+        
+        public void JWSS_GetScopesXMLFromServerAsync() {
+    this.JWSS_GetScopesXMLFromServerAsync(null);
+}
+        
+        public void JWSS_GetScopesXMLFromServerAsync(object userState) {
+    if ((this.JWSS_GetScopesXMLFromServerOperationCompleted == null)) {
+                this.JWSS_GetScopesXMLFromServerOperationCompleted = new System.Threading.SendOrPostCallback(this.OnJWSS_GetScopesXMLFromServerOperationCompleted);
+            }
+    this.InvokeAsync("JWSS_GetScopesXMLFromServer", new object[0], this.JWSS_GetScopesXMLFromServerOperationCompleted, userState);
+}
+        
+        private void OnJWSS_GetScopesXMLFromServerOperationCompleted(object arg) {
+    if ((this.bn != null)) {
+        System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+        this.bn(this, new JWSS_GetScopesXMLFromServerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+    }
+}
+        
+        private bool IsLocalFileSystemWebService(string url) {
+    if (((url == null) 
+                || (url == string.Empty))) {
+        return false;
+    }
+    System.Uri wsUri = new System.Uri(url);
+    if (((wsUri.Port >= 1024) 
+                && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+        return true;
+    }
+    return false;
 }
 }
 }

@@ -216,5 +216,99 @@ namespace WebServiceClient.InsightWSProxy {
         private System.Threading.SendOrPostCallback JWSS_GetScopesXMLFromServerOperationCompleted;
         
         private bool useDefaultCredentialsSetExplicitly;
+        
+        private JWSS_GetPropertiesInformationCompletedEventHandler s;
+        
+        private JWSS_CreateEmptyFileCompletedEventHandler t;
+        
+        private JWSS_CreateFoldersInThisURLCompletedEventHandler u;
+        
+        private JWSS_DeleteFilesOrFoldersCompletedEventHandler v;
+        
+        private JWSS_DeleteFilesOrFoldersFromThisFolderCompletedEventHandler w;
+        
+        private JWSS_GetUniqueFoldersAndCorrespondingFilesOrFoldersListCompletedEventHandler x;
+        
+        private JWSS_GetUserRoleCompletedEventHandler y;
+        
+        private JWSS_GetWebServiceVersionCompletedEventHandler z;
+        
+        private JWSS_SearchServerForTextCompletedEventHandler aa;
+        
+        private JWSS_GetPropertyValuesForDocCompletedEventHandler ab;
+        
+        private JWSS_GetUserRightsCompletedEventHandler ac;
+        
+        private JWSS_CreateSiteCompletedEventHandler ad;
+        
+        private JWSS_GetEventSinkAssemblyCompletedEventHandler ae;
+        
+        private JWSS_CreateDocLibCompletedEventHandler af;
+        
+        private JWSS_GetConfigDataBaseCompletedEventHandler ag;
+        
+        private JWSS_SetEventSinkForDocLibCompletedEventHandler ah;
+        
+        private JWSS_SetSiteAttributesCompletedEventHandler ai;
+        
+        private JWSS_SendRequestCompletedEventHandler aj;
+        
+        private JWSS_CreateWebPartPageCompletedEventHandler ak;
+        
+        private JWSS_GetDocumentLibrariesFromTheSiteUrlCompletedEventHandler al;
+        
+        private JWSS_WriteContentDatabasesToXMLCompletedEventHandler am;
+        
+        private JWSS_GetDocLibMetadataXMLStringCompletedEventHandler an;
+        
+        private JWSS_QueryUsingSQLCompletedEventHandler ao;
+        
+        private JWSS_GetRevisionAccessCompletedEventHandler ap;
+        
+        private JWSS_GetSPSDBUserInfoCompletedEventHandler aq;
+        
+        private JWSS_GetMappedColNameForStdSPPropertyCompletedEventHandler ar;
+        
+        private JWSS_GetPropertiesInformationForDocLibsCompletedEventHandler at;
+        
+        private JWSS_GetDocumentLibrariesFromTheURLsCompletedEventHandler au;
+        
+        private JWSS_MoveFilesOrFoldersToRecycleBinCompletedEventHandler av;
+        
+        private JWSS_MoveFilesOrFoldersFromThisFolderToRecycleBinCompletedEventHandler aw;
+        
+        private JWSS_GetSiteUrlFormInputUrlWithSharepointVersionCompletedEventHandler ax;
+        
+        private JWSS_UpdateNoteFieldPropertiesInTheDocLibCompletedEventHandler ay;
+        
+        private JWSS_RestoreAllFilesFromRecycleBinCompletedEventHandler az;
+        
+        private JWSS_RemoveAllFilesFromRecycleBinCompletedEventHandler ba;
+        
+        private JWSS_IsVersioningEnabledForTheInputDocLibCompletedEventHandler bb;
+        
+        private JWSS_ISDocumentParserEnabledCompletedEventHandler bc;
+        
+        private JWSS_GetAllSitesandDocumentLibrariesCompletedEventHandler bd;
+        
+        private JWSS_AddFileTypesToServerCompletedEventHandler be;
+        
+        private JWSS_AddMeataDataPropertiesToServerCompletedEventHandler bf;
+        
+        private JWSS_QueryUsingFulltextSQLCompletedEventHandler bg;
+        
+        private JWSS_CheckCrawledPropCompletedEventHandler bh;
+        
+        private JWSS_StartFullCrawlCompletedEventHandler bi;
+        
+        private JWSS_IsCrawlCompletedCompletedEventHandler bj;
+        
+        private JWSS_RestartSearchServiceAndProcessFullCrawlCompletedEventHandler bk;
+        
+        private JWSS_GetScopesForSearchAppCompletedEventHandler bl;
+        
+        private JWSS_GetSearchServiceApplicationNamesCompletedEventHandler bm;
+        
+        private JWSS_GetScopesXMLFromServerCompletedEventHandler bn;
     }
 }
