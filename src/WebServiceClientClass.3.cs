@@ -201,9 +201,9 @@ namespace WebServiceClient
                 // disk untouched.
                 try
                 {
-                    // OpenOrCreate reuses an existing file at this path instead of failing.
+                    // Create truncates an existing file at this path, so no stale bytes remain.
                     localFile = new FileStream(sDestinationLWFPath, 
-                                                FileMode.OpenOrCreate);
+                                                FileMode.Create);
 
                     // Chunks are 1024 bytes. With the flush every 10 chunks, at most 10,240 bytes
                     // sit unflushed at a time.

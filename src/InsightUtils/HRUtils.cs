@@ -46,7 +46,8 @@ namespace InsightUtils
             }
             else if (ex is SqlException)
             {
-                hr = (int)EXTERROR.E_FRMS_EXEC_SQLCOMMAND;
+                // Severity 20 and above ends the connection: the server could not be reached or dropped it.
+                hr = ((SqlException)ex).Class >= 20 ? InsConstants.E_HOST_UNREACHABLE : (int)EXTERROR.E_FRMS_EXEC_SQLCOMMAND;
             }
             else if (ex is ArgumentException || ex is NullReferenceException || ex is UriFormatException)
             {
@@ -72,7 +73,7 @@ namespace InsightUtils
             {
                 hr = InsConstants.E_FAIL;
             }
-            return JGetMappingHROnFailure(hr, url, bFileOp, operation);
+            return hr;
         }
 
         // A success stays as it is. For a failed file operation, a file that is not on the server
@@ -118,6 +119,8 @@ namespace InsightUtils
                         return InsConstants.E_ACCESSDENIED;
                     case 404:
                         return InsConstants.E_FILE_NOT_FOUND;
+                    case 409:
+                        return InsConstants.E_PATH_NOT_FOUND;   // WebDAV: the folder to write in is missing
                     case 413:
                         return InsConstants.E_FILE_TOO_LARGE;
                     case 500:
