@@ -22,11 +22,8 @@ namespace WebServiceClient.Tests
         public void FullTextIndexReadsInfoFileAndMapsConnectionFailure()
         {
             int port = ClientTests.FreePort();
+            // On this machine the Windows path of the client is a file name in the working directory.
             FileInfo info = new FileInfo(@"C:\\InsightData\\InsightInfo_" + port + ".xml");
-            if (info.Directory != null)
-            {
-                info.Directory.Create();
-            }
             File.WriteAllText(info.FullName, "<InsightInfo><ContentDatabase Server=\"127.0.0.1," + ClientTests.FreePort() + "\" Name=\"WSS_Content\" /></InsightInfo>");
             try
             {
