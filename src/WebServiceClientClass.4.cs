@@ -667,6 +667,7 @@ namespace WebServiceClient
 
             try
             {
+                SetWebServicePath(arrOfUrls[0]);
                 hr = m_InsightWS.JWSS_GetMappedColNameForStdSPProperty(arrOfUrls, arrOfStdProperties, ref arrOfDoclibs);
          
                 if (util.IsHRFailed(hr))

@@ -53,6 +53,14 @@ namespace WebServiceClient.InsightWSProxy {
             }
         }
         
+        /// <summary>
+        /// Writes requests with the character check of the .NET Framework's writer, so that a value
+        /// XML can't carry (a control character) fails in the client as it does there, under Mono too.
+        /// </summary>
+        protected override System.Xml.XmlWriter GetWriterForMessage(System.Web.Services.Protocols.SoapClientMessage message, int bufferSize) {
+            return System.Xml.XmlWriter.Create(message.Stream, new System.Xml.XmlWriterSettings { Encoding = new System.Text.UTF8Encoding(false), CheckCharacters = true });
+        }
+        
         /// <remarks/>
         public event JWSS_GetAllSubSitesFromTheSiteCompletedEventHandler JWSS_GetAllSubSitesFromTheSiteCompleted;
         

@@ -103,6 +103,36 @@ namespace InsightServer
             }
         }
 
+        // Moves a file or folder with its properties to another path, or deletes it when to is null.
+        public void Relocate(string from, string to)
+        {
+            string props = PropsFile(from);
+            bool folder = Directory.Exists(from);
+            if (to == null)
+            {
+                if (folder)
+                {
+                    Directory.Delete(from, true);
+                }
+                else
+                {
+                    File.Delete(from);
+                }
+            }
+            else if (folder)
+            {
+                Directory.Move(from, to);
+            }
+            else
+            {
+                Transfer(from, to, true);
+            }
+            if (!folder && File.Exists(props))
+            {
+                File.Delete(props);
+            }
+        }
+
         public bool IsSite(string folder)
         {
             return folder == Root || (Directory.Exists(folder) && Props(folder).ContainsKey("Site"));

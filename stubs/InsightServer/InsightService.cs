@@ -8,7 +8,7 @@ using System.Linq;
 
 namespace InsightServer
 {
-    public class InsightService
+    public partial class InsightService
     {
         public const int S_OK = 0;
         public const int E_INVALIDARG = unchecked((int)0x80070057);
@@ -16,6 +16,8 @@ namespace InsightServer
         public const int E_PATH_NOT_FOUND = unchecked((int)0x80070003);
         public const int E_FILE_EXISTS = unchecked((int)0x80070050);
         public const int E_NOT_LOCKED = unchecked((int)0x8007009E);
+        public const int E_SHARING_VIOLATION = unchecked((int)0x80070020);
+        public const int E_FAIL = unchecked((int)0x80004005);
 
         readonly Content content;
 

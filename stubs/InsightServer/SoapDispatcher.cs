@@ -3,6 +3,7 @@
 // call came in; an exception becomes a SOAP fault.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Reflection;
@@ -43,7 +44,10 @@ namespace InsightServer
                     }
                     XmlSerializer[] pair = SerializersFor(method, call.NamespaceURI);
                     ParameterInfo[] parameters = method.GetParameters();
-                    object[] inValues = (object[])pair[0].Deserialize(new XmlNodeReader(call));
+                    // Read in the whole envelope, so that xsi:type="xsd:string" finds the envelope's prefixes.
+                    XmlReader reader = XmlReader.Create(new StringReader(request.OuterXml));
+                    reader.ReadToDescendant(call.LocalName, call.NamespaceURI);
+                    object[] inValues = (object[])pair[0].Deserialize(reader);
                     object[] args = new object[parameters.Length];
                     int next = 0;
                     for (int i = 0; i < parameters.Length; i++)
