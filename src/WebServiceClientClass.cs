@@ -556,7 +556,7 @@ namespace WebServiceClient
 
                                         int po = OutputLine.IndexOf(".aspx", 0);
 
-                                        string toReplace = OutputLine.Substring(n, (po - n + 5 + http)); // we add 5 for ".aspx"
+                                        string toReplace = OutputLine.Substring(n, (po - n + 5)); // we add 5 for ".aspx"
 
                                         // Replace swaps every occurrence of the old URL text on
                                         // this line, not just the first.
@@ -813,14 +813,12 @@ namespace WebServiceClient
             catch (System.Web.Services.Protocols.SoapException e)
             {
                 NativeMethods.JRFMS_WriteClientLog(sUserLogOnName, "%s%s%s%s", "SoapException occurred with the message : ", e.Message, "\r\nStack Trace : ", e.StackTrace);
-                // In both catch branches hr still holds its value from before the failure (0 if
-                // the call threw), and that value is what gets mapped.
-                hr = hr = hrUtils.JGetMappingHROnFailure(hr, "", false, "");
+                hr = hrUtils.JGetHRForException(e, "", false, null, "");
             }
             catch (System.Exception e)
             {
                 NativeMethods.JRFMS_WriteClientLog(sUserLogOnName, "%s%s%s%s", "Exception occurred with the message : ", e.Message, "\r\nStack Trace : ", e.StackTrace);
-                hr = hr = hrUtils.JGetMappingHROnFailure(hr, "", false, "");
+                hr = hrUtils.JGetHRForException(e, "", false, null, "");
             }
             NativeMethods.JRFMS_WriteClientLog(sUserLogOnName, "%s%p", "Exiting out with hr = 0x", hr);
             NativeMethods.JRFMS_EndClientLog("JGetConfigDataBase", sUserLogOnName);

@@ -10,14 +10,19 @@ namespace WebServiceClient.Tests
     public sealed class StandIn : IDisposable
     {
         public readonly string Folder = Path.Combine(Path.GetTempPath(), "standin-" + Guid.NewGuid().ToString("N"));
-        public readonly int Port = ClientTests.FreePort();
+        public readonly int Port;
         readonly Process process;
 
-        public StandIn()
+        public StandIn() : this(ClientTests.FreePort())
         {
+        }
+
+        internal StandIn(int port)
+        {
+            Port = port;
             Directory.CreateDirectory(Folder);
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "InsightServer.exe");
-            process = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + Port + " \"" + Folder + "\" 4096") { UseShellExecute = false });
+            process = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + Port + " \"" + Folder + "\" 4096") { UseShellExecute = false, WorkingDirectory = Path.GetTempPath() });
             for (int i = 0; i < 100; i++)
             {
                 try

@@ -13,12 +13,19 @@ namespace WebServiceAndClient
 		// set the 16-byte initialisation vector here
 		private static readonly byte [] m_encryptIV = new byte[16];
 
+		// The root of the system drive ("C:\" on Windows). Where there is none (Mono on Linux,
+		// whose SystemDirectory is empty) it is empty, and the files lie in the working directory.
+		private static string SystemRoot
+		{
+			get { return System.Environment.SystemDirectory.Length >= 3 ? System.Environment.SystemDirectory.Substring(0,3) : ""; }
+		}
+
 		private static string m_cryptFilePath		= 
-			System.Environment.SystemDirectory.Substring(0,3) + 
+			SystemRoot + 
 			"InsightData\\InsightUser.tmp";
 		//Add unicode crypts file path .
 		private static string m_unicodeCryptFilePath		= 
-			System.Environment.SystemDirectory.Substring(0,3) + 
+			SystemRoot + 
 			"InsightData\\UnicodeInsightUser.tmp";
 
 		private static string m_userName = "", m_password = "";
@@ -139,7 +146,7 @@ namespace WebServiceAndClient
 						crFilePath = m_unicodeCryptFilePath;
 						break;
 					default:
-						crFilePath = System.Environment.SystemDirectory.Substring(0,3) + 
+						crFilePath = SystemRoot + 
 							"InsightData\\UnicodeInsightUser_";
 						crFilePath += portFile;
 						crFilePath += ".tmp";
@@ -207,7 +214,7 @@ namespace WebServiceAndClient
 									crFilePath = m_unicodeCryptFilePath;
 									break;
 								default:
-									crFilePath = System.Environment.SystemDirectory.Substring(0,3) + 
+									crFilePath = SystemRoot + 
 										"InsightData\\UnicodeInsightUser_";
 									crFilePath += portFile;
 									crFilePath += ".tmp";

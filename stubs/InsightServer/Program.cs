@@ -25,6 +25,7 @@ namespace InsightServer
             Content content = new Content(Path.GetFullPath(args[1]));
             long maxUpload = args.Length > 2 ? long.Parse(args[2]) : 50L * 1024 * 1024;
             SoapDispatcher insight = new SoapDispatcher(new InsightService(content));
+            SoapDispatcher webPartPages = new SoapDispatcher(new WebPartPagesService(content));
             HttpListener listener = new HttpListener();
             listener.Prefixes.Add("http://localhost:" + args[0] + "/");
             listener.Start();
@@ -38,6 +39,10 @@ namespace InsightServer
                     if (context.Request.HttpMethod == "POST" && path.Equals("/_vti_bin/InsightWS.asmx", StringComparison.OrdinalIgnoreCase))
                     {
                         insight.Handle(context);
+                    }
+                    else if (context.Request.HttpMethod == "POST" && path.Equals("/_vti_bin/webpartpages.asmx", StringComparison.OrdinalIgnoreCase))
+                    {
+                        webPartPages.Handle(context);
                     }
                     else
                     {
