@@ -40,7 +40,7 @@ namespace InsightUtils
                     continue;
                 }
                 char spec = format[++i];
-                object arg = (spec != '%' && next < args.Length) ? args[next++] : null;
+                object arg = next < args.Length ? args[next++] : null;
                 if (spec == 'd')
                 {
                     text.Append(Convert.ToInt64(arg));
