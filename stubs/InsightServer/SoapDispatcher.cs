@@ -3,7 +3,6 @@
 // call came in; an exception becomes a SOAP fault.
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Net;
 using System.Reflection;
@@ -26,10 +25,13 @@ namespace InsightServer
 
         public void Handle(HttpListenerContext context)
         {
-            XmlDocument request = new XmlDocument();
-            request.Load(context.Request.InputStream);
-            XmlElement call = request.GetElementsByTagName("Body", SoapNs)[0].ChildNodes.OfType<XmlElement>().First();
-            MethodInfo method = service.GetType().GetMethod(call.LocalName);
+            // One reader over the whole envelope, so that xsi:type="xsd:string" finds the envelope's prefixes.
+            XmlReader reader = XmlReader.Create(context.Request.InputStream);
+            reader.ReadToDescendant("Body", SoapNs);
+            reader.Read();
+            reader.MoveToContent();
+            string name = reader.LocalName, ns = reader.NamespaceURI;
+            MethodInfo method = service.GetType().GetMethod(name);
             XmlWriterSettings settings = new XmlWriterSettings { Encoding = new UTF8Encoding(false) };
             context.Response.ContentType = "text/xml; charset=utf-8";
             using (XmlWriter writer = XmlWriter.Create(context.Response.OutputStream, settings))
@@ -40,13 +42,10 @@ namespace InsightServer
                 {
                     if (method == null)
                     {
-                        throw new ArgumentException("No web method " + call.LocalName);
+                        throw new ArgumentException("No web method " + name);
                     }
-                    XmlSerializer[] pair = SerializersFor(method, call.NamespaceURI);
+                    XmlSerializer[] pair = SerializersFor(method, ns);
                     ParameterInfo[] parameters = method.GetParameters();
-                    // Read in the whole envelope, so that xsi:type="xsd:string" finds the envelope's prefixes.
-                    XmlReader reader = XmlReader.Create(new StringReader(request.OuterXml));
-                    reader.ReadToDescendant(call.LocalName, call.NamespaceURI);
                     object[] inValues = (object[])pair[0].Deserialize(reader);
                     object[] args = new object[parameters.Length];
                     int next = 0;
