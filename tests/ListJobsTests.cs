@@ -26,13 +26,24 @@ namespace WebServiceClient.Tests
         [Fact]
         public void RecycleRestoreEmptyDeleteAndGroup()
         {
-            server.Put("Bin/r1.txt", "1");
+            // Each recycled file holds its properties too, and the file system lists the two in any order.
+            string[] names = Enumerable.Range(1, 8).Select(i => "r" + i + ".txt").ToArray();
+            foreach (string name in names)
+            {
+                server.Put("Bin/" + name, name);
+                Assert.Equal(0, client.JCheckout(server.Url("Bin/" + name)));
+                Assert.Equal(0, client.JCheckin(server.Url("Bin/" + name), "kept " + name));
+            }
             server.Put("Bin/f/r2.txt", "2");
             object[] done = new object[0], failed = new object[0], hrs = new object[0], groups = new object[0];
-            Assert.Equal(0, client.JMoveFilesOrFoldersToRecycleBin(false, new[] { server.Url("Bin/r1.txt") }, ref done, ref failed, ref hrs));
+            Assert.Equal(0, client.JMoveFilesOrFoldersToRecycleBin(false, names.Select(n => server.Url("Bin/" + n)).ToArray(), ref done, ref failed, ref hrs));
             Assert.False(Exists("Bin/r1.txt"));
             Assert.Equal(0, client.JRestoreAllFilesFromRecycleBin(server.Url("Bin")));
-            Assert.True(Exists("Bin/r1.txt"));
+            foreach (string name in names)
+            {
+                Assert.Equal(name, File.ReadAllText(Path.Combine(server.Folder, "Bin/" + name)));
+                Assert.Contains("CheckinComment\tkept " + name, File.ReadAllText(Path.Combine(server.Folder, "Bin/.insight/" + name + ".props")));
+            }
             Assert.Equal(0, client.JMoveFilesOrFoldersFromThisFolderToRecycleBin(false, server.Url("Bin"), new[] { server.Url("Bin/r1.txt") }, ref done, ref failed, ref hrs));
             Assert.Equal(0, client.JRemoveAllFilesFromRecycleBin(server.Url("Bin")));
             Assert.Equal(0, client.JRestoreAllFilesFromRecycleBin(server.Url("Bin")));

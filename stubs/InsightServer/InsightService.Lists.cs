@@ -84,7 +84,7 @@ namespace InsightServer
         {
             foreach (KeyValuePair<string, string> entry in Recycled(strDocLibURL))
             {
-                string item = Directory.GetFileSystemEntries(entry.Key).First();
+                string item = Path.Combine(entry.Key, Path.GetFileName(entry.Value));
                 if (!File.Exists(entry.Value) && !Directory.Exists(entry.Value) && Directory.Exists(Path.GetDirectoryName(entry.Value)))
                 {
                     content.Relocate(item, entry.Value);
