@@ -58,6 +58,13 @@ namespace InsightServer
             return props;
         }
 
+        // One property of a path, or the fallback when it has none.
+        public string Prop(string path, string key, string fallback)
+        {
+            string value;
+            return Props(path).TryGetValue(key, out value) ? value : fallback;
+        }
+
         public void SaveProps(string path, Dictionary<string, string> props)
         {
             string file = PropsFile(path);

@@ -170,8 +170,7 @@ namespace InsightServer
 
         public int JWSS_GetSiteUrlFormInputUrlWithSharepointVersion(string str_Url, ref int iSharepointVersion, out string str_site_url)
         {
-            string version;
-            iSharepointVersion = int.Parse(content.Props(content.Root).TryGetValue("SharepointVersion", out version) ? version : "14");
+            iSharepointVersion = int.Parse(content.Prop(content.Root, "SharepointVersion", "14"));
             return JWSS_GetSiteUrlFormInputUrl(str_Url, out str_site_url);
         }
 
@@ -185,8 +184,7 @@ namespace InsightServer
 
         string Title(string folder)
         {
-            string title;
-            return content.Props(folder).TryGetValue("Title", out title) ? title : Path.GetFileName(folder);
+            return content.Prop(folder, "Title", Path.GetFileName(folder));
         }
 
         public int JWSS_GetDocumentLibrariesFromTheSite(string str_Url, ref object[] DocLibsOnTheServerList, out string str_DocLibURL, out string str_DocLibTitle)
@@ -453,12 +451,11 @@ namespace InsightServer
 
         string Value(string file, string name)
         {
-            string value;
             if (name.Equals("Name", StringComparison.OrdinalIgnoreCase) || name.Equals("FileLeafRef", StringComparison.OrdinalIgnoreCase))
             {
                 return Path.GetFileName(file);
             }
-            return content.Props(file).TryGetValue(name, out value) ? value : "";
+            return content.Prop(file, name, "");
         }
 
         bool HasText(string file, string text)

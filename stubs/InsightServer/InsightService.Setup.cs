@@ -102,8 +102,7 @@ namespace InsightServer
 
         public int JWSS_GetConfigDataBase(out string sConfigDatabase)
         {
-            string name;
-            sConfigDatabase = content.Props(content.Root).TryGetValue("ConfigDatabase", out name) ? name : "SharePoint_Config";
+            sConfigDatabase = content.Prop(content.Root, "ConfigDatabase", "SharePoint_Config");
             return S_OK;
         }
 
@@ -120,8 +119,7 @@ namespace InsightServer
 
         string[] ContentDatabases()
         {
-            string names;
-            return (content.Props(content.Root).TryGetValue("ContentDatabases", out names) ? names : "WSS_Content").Split(',');
+            return content.Prop(content.Root, "ContentDatabases", "WSS_Content").Split(',');
         }
 
         public int JWSS_WriteContentDatabasesToXML(string userName, string password, ref object[] arrDatabaseNames, string serverurl)
@@ -133,8 +131,7 @@ namespace InsightServer
 
         public int JWSS_GetDocLibMetadataXMLString(string strServerURL, bool bUseClient, out string xmlString, out byte[] userData, out byte[] passwordData)
         {
-            string server;
-            server = content.Props(content.Root).TryGetValue("DatabaseServer", out server) ? server : "localhost";
+            string server = content.Prop(content.Root, "DatabaseServer", "localhost");
             xmlString = new XElement("InsightInfo", ContentDatabases().Select(d => new XElement("ContentDatabase", new XAttribute("Server", server), new XAttribute("Name", d)))).ToString();
             userData = new byte[0];
             passwordData = new byte[0];
@@ -157,8 +154,7 @@ namespace InsightServer
 
         string SearchState(string key)
         {
-            string value;
-            return content.Props(content.Root).TryGetValue(key, out value) ? value : "";
+            return content.Prop(content.Root, key, "");
         }
 
         string[] SearchApplications()
