@@ -270,7 +270,7 @@ namespace WebServiceClient
                     if(System.IO.File.Exists(sDestinationLWFPath))
                         System.IO.File.Delete(sDestinationLWFPath);
                   
-                    // Jumps past the success logging and past the Stop call for timer 74.
+                    // Jumps past the success logging; timer 74 is stopped at EndOfFunction.
                     goto EndOfFunction;
 
                 }
@@ -320,7 +320,6 @@ namespace WebServiceClient
                 myWebResponse.Close();
                 myWebResponse = null;
             
-                // Timer 74 is stopped only on the success path.
                 NativeMethods.JRFMS_StopManagedTimerInLoop(iManagedSectStatisticsIDOutLine);
 
             }// try	
@@ -371,10 +370,13 @@ namespace WebServiceClient
                 myWebResponse = null;
             }
 
-            // The exit hr is logged only on failure.
+            // On failure the exit hr is logged, and a timer that the failure left running is stopped.
             if (HRUtilsObject.IsHRFailed(hr))
             {
                 NativeMethods.JRFMS_WriteClientLog(sLogUserName, "%s%p", "Exiting out JDownloadUsingWebDAV with hr = 0x", hr);
+                NativeMethods.JRFMS_StopManagedTimerInLoop(iManagedSectStatisticsID);
+                NativeMethods.JRFMS_StopManagedTimerInLoop(iManagedSectStatisticsIDInLine);
+                NativeMethods.JRFMS_StopManagedTimerInLoop(iManagedSectStatisticsIDOutLine);
             }
 
             return hr;
@@ -486,8 +488,8 @@ namespace WebServiceClient
 
                 NativeMethods.JRFMS_WriteClientLog(sLogUserName, "%s", "Calling GetResponse()");
 
-                // Get response for the request.        
-                myWebRequest.GetResponse();
+                // Get response for the request. EndOfFunction closes it.
+                myWebResponse = (HttpWebResponse)myWebRequest.GetResponse();
     
                 NativeMethods.JRFMS_WriteClientLog(sLogUserName, "%s", "GetResponse() succeeded");
 
@@ -773,9 +775,7 @@ namespace WebServiceClient
             int hr = 0;
             string sLogUserName = JGetUserLogOnName();
            
-            // The Start and End log section names differ in this method, so log sections are not
-            // paired by name here.
-            NativeMethods.JRFMS_StartClientLog("JGetDocumentLibrariesFromTheSiteUrl", sLogUserName);
+            NativeMethods.JRFMS_StartClientLog("JSetSiteAttributes", sLogUserName);
               
             try
             {
@@ -820,7 +820,7 @@ namespace WebServiceClient
             NativeMethods.JRFMS_WriteClientLog(sLogUserName, "%s%p", "Exiting out with hr = 0x", hr);
             
             // EndLog client
-            NativeMethods.JRFMS_EndClientLog("JSetEventHandlerForTheSite", sLogUserName);
+            NativeMethods.JRFMS_EndClientLog("JSetSiteAttributes", sLogUserName);
 
             return hr;
         }
@@ -1225,7 +1225,7 @@ namespace WebServiceClient
             NativeMethods.JRFMS_WriteClientLog(sLogUserName, "%s%p", "Exiting out with hr = 0x", hr);
 
             // EndLog client
-            NativeMethods.JRFMS_EndClientLog("JWSS_GetUserRole", sLogUserName);
+            NativeMethods.JRFMS_EndClientLog("JGetUserRole", sLogUserName);
 
             return hr;
         }

@@ -638,9 +638,9 @@ namespace WebServiceClient
                 }
 
                 NativeMethods.JRFMS_WriteClientLog(sUserLogOnName, "%s%s%s%s", "WebException occurred with the message : ", we.Message, "\r\nStack Trace : ", we.StackTrace);
-                NativeMethods.JRFMS_WriteClientLog(sUserLogOnName, "%s%d", "Web exception is caught in the JWriteContentDatabasesToXML method. This Status code is ", webStatus);
+                NativeMethods.JRFMS_WriteClientLog(sUserLogOnName, "%s%d", "Web exception is caught in the JGetSPSDBUserInfo method. This Status code is ", webStatus);
 
-                hr = util.JGetHRForException(we, "", false, null, "JQueryUsingSQL");
+                hr = util.JGetHRForException(we, "", false, null, "JGetSPSDBUserInfo");
             }
             catch (System.Web.Services.Protocols.SoapException soapEx)
             {

@@ -261,10 +261,8 @@ namespace WebServiceClient
                                                                                e.Message,
                                                                                "\r\nStack Trace : ",
                                                                                e.StackTrace);
-                if (listOfURLs[0] != null)
-                {
-                    hr = objHROfWSC.JGetHRForException(e, listOfURLs[0], false);
-                }
+                // A null or empty list fails before any URL is read, and is mapped without one.
+                hr = objHROfWSC.JGetHRForException(e, (listOfURLs != null && listOfURLs.Length > 0) ? listOfURLs[0] : "", false);
             }
 
             NativeMethods.JRFMS_WriteClientLog(strFunctionLog, "%s%p", "Exiting out with hr = 0x", hr);
@@ -306,8 +304,8 @@ namespace WebServiceClient
                     {
                         for (int index = 0; index < hrCount; index++)
                         {
-                            hr = objHROfWSC.JGetMappingHROnFailure((int)correspondingFailureHRList.GetValue(index), filesOrFoldersFailedToDelete.GetValue(index).ToString(), false, "InsightDeleteOperation");
-                            temphrlist.Add(hr);
+                            int hrItem = objHROfWSC.JGetMappingHROnFailure((int)correspondingFailureHRList.GetValue(index), filesOrFoldersFailedToDelete.GetValue(index).ToString(), false, "InsightDeleteOperation");
+                            temphrlist.Add(hrItem);
                             // Reset the value in the correspondingFailureHRList for this index to 0.
                             correspondingFailureHRList.SetValue(0, index);
                         }
@@ -377,8 +375,8 @@ namespace WebServiceClient
                     {
                         for (int index = 0; index < hrCount; index++)
                         {
-                            hr = objHROfWSC.JGetMappingHROnFailure((int)correspondingFailureHRList.GetValue(index), filesOrFoldersFailedToDelete.GetValue(index).ToString(), false, "InsightDeleteOperation");
-                            temphrlist.Add(hr);
+                            int hrItem = objHROfWSC.JGetMappingHROnFailure((int)correspondingFailureHRList.GetValue(index), filesOrFoldersFailedToDelete.GetValue(index).ToString(), false, "InsightDeleteOperation");
+                            temphrlist.Add(hrItem);
                             // Reset the value in the correspondingFailureHRList for this index to 0.
                             correspondingFailureHRList.SetValue(0, index);
                         }
@@ -400,9 +398,7 @@ namespace WebServiceClient
                                                                                e.Message,
                                                                                "\r\nStack Trace : ",
                                                                                e.StackTrace);
-                // The literal "str_Url" is passed as the URL for exception mapping, not the first
-                // item's URL.
-                hr = objHROfWSC.JGetHRForException(e, "str_Url", false, null, "InsightRecycleOperation");
+                hr = objHROfWSC.JGetHRForException(e, strUrl, false, null, "InsightRecycleOperation");
             }
             catch (Exception e)
             {
@@ -410,7 +406,7 @@ namespace WebServiceClient
                                                                                e.Message,
                                                                                "\r\nStack Trace : ",
                                                                                e.StackTrace);
-                hr = objHROfWSC.JGetHRForException(e, "str_Url", false, null, "InsightRecycleOperation");
+                hr = objHROfWSC.JGetHRForException(e, strUrl, false, null, "InsightRecycleOperation");
             }
 
             NativeMethods.JRFMS_WriteClientLog(strFunctionLog, "%s%p", "Exiting out with hr = 0x", hr);
@@ -607,6 +603,7 @@ namespace WebServiceClient
                         }
                     }
                 }
+                textReader.Close();
 
                 // Stops at the first failing database. str_errorMsg holds the message of the last
                 // database that was tried, and hr is the result of that call. An empty list leaves
@@ -669,7 +666,8 @@ namespace WebServiceClient
             try
             {
 
-            SqlDataReader datareader = cmd.ExecuteReader();
+            using (SqlDataReader datareader = cmd.ExecuteReader())
+            {
             strResult = "";
             while (datareader.Read())
             {
@@ -680,6 +678,7 @@ namespace WebServiceClient
             }
             datareader.Dispose();
             datareader.Close();
+            }
             }
             catch (SqlException ex)
             {
@@ -700,7 +699,8 @@ namespace WebServiceClient
             int nNumberOfParameters = 0;
             try
             {
-                SqlDataReader datareader = cmd.ExecuteReader();
+                using (SqlDataReader datareader = cmd.ExecuteReader())
+                {
                 strResult = "";
                 do
                 {
@@ -715,6 +715,7 @@ namespace WebServiceClient
                 } while (datareader.NextResult() && nNumberOfParameters == 0);
                 datareader.Dispose();
                 datareader.Close();
+                }
             }
             catch (SqlException ex)
             {
@@ -729,9 +730,8 @@ namespace WebServiceClient
 
         /// <summary>
         /// Runs the script one batch at a time. A line that is exactly "go" (in any case) ends a
-        /// batch, as in SQL Server tooling. Lines are joined with no separator, so each script line
-        /// must end with its own whitespace or statement terminator. Any text after the last "go"
-        /// is run as a final batch.
+        /// batch, as in SQL Server tooling. The lines of a batch are joined with line breaks. Any
+        /// text after the last "go" is run as a final batch.
         /// </summary>
         internal int ExecuteScriptFilesForSharepoint(String strScriptFileName, SqlCommand cmd, int nSkipException)
         {
@@ -745,9 +745,8 @@ namespace WebServiceClient
             {
                 string scriptString = "";
                 StreamReader reader = null;
-                reader = scriptFile.OpenText();
-                // The reader is not disposed on any path, so the file handle stays open until it
-                // is finalized.
+                // The reader is closed once the loop ends, or when a batch fails.
+                using (reader = scriptFile.OpenText())
                 while (!reader.EndOfStream)
                 {
                     string line = reader.ReadLine();
@@ -760,7 +759,7 @@ namespace WebServiceClient
                     }
                     else
                     {
-                        scriptString += line;
+                        scriptString += (scriptString.Length == 0 ? "" : "\r\n") + line;
                     }
 
                 }
@@ -778,7 +777,7 @@ namespace WebServiceClient
                 // This result is returned only when the file is missing. SQL errors that are not
                 // skipped propagate as exceptions instead of being returned as a code.
                 nResult = -2147219713; // File Not found
-                NativeMethods.JRFMS_WriteClientLog(strFunctionLog, "%s%s", "Script file to Modify_StoredProc_Adddocument.sql does not exist.");
+                NativeMethods.JRFMS_WriteClientLog(strFunctionLog, "%s", "Script file to Modify_StoredProc_Adddocument.sql does not exist.");
             }
             NativeMethods.JRFMS_EndClientLog("ExecuteScriptFilesForSharepoint", strFunctionLog);
             return nResult;

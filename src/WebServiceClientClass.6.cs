@@ -202,11 +202,12 @@ namespace WebServiceClient
                     {
                         String strSqlStatement = "";
                         StreamReader reader = null;
-                        reader = finfo.OpenText();
 
                         // This is a simple batch splitter. A line counts as a separator only when
                         // it is exactly "go" in any case; surrounding spaces or text on that line
-                        // keep it inside the batch.
+                        // keep it inside the batch. The reader is closed once the loop ends, or when
+                        // a batch fails.
+                        using (reader = finfo.OpenText())
                         while (reader.EndOfStream != true)
                         {
                             String strLine = reader.ReadLine();
@@ -221,9 +222,8 @@ namespace WebServiceClient
                             }
                             else
                             {
-                                // Lines are joined with no line break between them. Each line's
-                                // text therefore runs straight into the next.
-                                strSqlStatement = strSqlStatement + strLine;
+                                // The lines of a batch are joined with line breaks.
+                                strSqlStatement = strSqlStatement + (strSqlStatement.Length == 0 ? "" : "\r\n") + strLine;
                             }
                         }
 
@@ -243,7 +243,7 @@ namespace WebServiceClient
                         // The missing script is reported through this fixed code. Everything after
                         // it is skipped, including the index creation and the crawls.
                         iRetVal = -2147219713;
-                        NativeMethods.JRFMS_WriteClientLog(strUserLogOnName, "%s%s", "Script file to Modify_StoredProc_Adddocument.sql does not exist.");
+                        NativeMethods.JRFMS_WriteClientLog(strUserLogOnName, "%s", "Script file to Modify_StoredProc_Adddocument.sql does not exist.");
                         goto FinishUp;
                     }
 

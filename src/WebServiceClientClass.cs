@@ -43,7 +43,7 @@ namespace WebServiceClient
             //  the web service request. Otherwise, name resolution error occurs.
             if (System.Environment.OSVersion.Version.Major >= 6)
             {
-                if (System.Environment.OSVersion.Version.Minor >= 2)
+                if (System.Environment.OSVersion.Version.Major > 6 || System.Environment.OSVersion.Version.Minor >= 2)
                 {
                     // A new WebProxy with no address sends requests directly instead of through
                     // the system proxy settings.
@@ -512,9 +512,9 @@ namespace WebServiceClient
 
                         // The rewritten text goes to a separate _New file first. The original is
                         // overwritten only after every line has been read and written, so an
-                        // exception while reading leaves the original file intact.
-                        StreamWriter sw = File.CreateText(newFilename);
-
+                        // exception while reading leaves the original file intact. Both files are
+                        // closed on every path, and the writer's lines are flushed before the copy.
+                        using (StreamWriter sw = File.CreateText(newFilename))
                         using (StreamReader F = new StreamReader(OldFilename))
                         {
                             string OutputLine;
@@ -556,11 +556,16 @@ namespace WebServiceClient
 
                                         int po = OutputLine.IndexOf(".aspx", 0);
 
-                                        string toReplace = OutputLine.Substring(n, (po - n + 5)); // we add 5 for ".aspx"
+                                        // A line that holds no page URL, such as one that only
+                                        // reads the variable, is copied through unchanged.
+                                        if (n != -1 && po > n)
+                                        {
+                                            string toReplace = OutputLine.Substring(n, (po - n + 5)); // we add 5 for ".aspx"
 
-                                        // Replace swaps every occurrence of the old URL text on
-                                        // this line, not just the first.
-                                        OutputLine = OutputLine.Replace(toReplace, str_Url);
+                                            // Replace swaps every occurrence of the old URL text on
+                                            // this line, not just the first.
+                                            OutputLine = OutputLine.Replace(toReplace, str_Url);
+                                        }
                                     }
                                     else
                                     {
@@ -572,9 +577,6 @@ namespace WebServiceClient
                                 
                             } while (true);
                         }
-                        // The writer must be closed before the copy so that its buffered lines are
-                        // flushed and the file is no longer held open.
-                        sw.Close();        
                         // Copy-then-delete with overwrite true replaces the original in place. If
                         // the delete fails, the _New file stays behind and the next run overwrites
                         // it.

@@ -92,6 +92,7 @@ namespace WebServiceClient.Tests
             Assert.Equal(0, client.JGetDocumentLibrariesFromTheURLs(new[] { server.Url("Team/Specs/t.txt"), server.Url("Nowhere/x") }, ref bySite, ref denied, ref invalid, ref toSite));
             Assert.Equal(new object[] { server.Url("Nowhere/x") }, invalid);
             Assert.Equal(server.Url("Team"), ((object[])bySite.Single())[0]);
+            Assert.Equal(InsConstants.E_INVALIDARG, client.JGetDocumentLibrariesFromTheURLs(null, ref bySite, ref denied, ref invalid, ref toSite));
         }
 
         [Fact]

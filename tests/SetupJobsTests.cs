@@ -51,9 +51,9 @@ namespace WebServiceClient.Tests
             string folder = Path.Combine(server.Folder, "js");
             Directory.CreateDirectory(folder);
             string file = Path.Combine(folder, "SolidEdgeInsight_custom_ows.js");
-            File.WriteAllText(file, "var L_Path_to_SEWebPartPage_Text = \"https://old.example/Docs/Old.aspx\";\nvar other = 1;\n");
+            File.WriteAllText(file, "var L_Path_to_SEWebPartPage_Text = \"https://old.example/Docs/Old.aspx\";\nvar link = L_Path_to_SEWebPartPage_Text;\n");
             Assert.Equal(0, client.JAddWebPartPageEntryToJSFile(file, "https://new.example/Eng/Parts/Home.aspx"));
-            Assert.Equal("var L_Path_to_SEWebPartPage_Text = \"https://new.example/Eng/Parts/Home.aspx\";\nvar other = 1;\n", File.ReadAllText(file));
+            Assert.Equal("var L_Path_to_SEWebPartPage_Text = \"https://new.example/Eng/Parts/Home.aspx\";\nvar link = L_Path_to_SEWebPartPage_Text;\n", File.ReadAllText(file));
         }
 
         [Fact]
@@ -93,6 +93,17 @@ namespace WebServiceClient.Tests
             Assert.Contains("Name=\"WSS_Content\" UserName=\"farm\\admin\" Password=\"s3cret!\"", xml);
             Assert.Equal(0, client.JGetDocLibMetadataXMLString(false, server.Url(""), out xml));
             Assert.Contains("UserName=\"\" Password=\"\"", xml);
+            // A new save is what the next read gives, also when it retires the stand-in's legacy ASCII file.
+            Assert.Equal(0, client.JWriteContentDatabasesToXML(server.Url(""), "farm\\other", "pw2", ref databases));
+            Assert.Equal(0, client.JGetSPSDBUserInfo(server.Url(""), out user, out password));
+            Assert.Equal("farm\\other", user);
+            string legacy = Path.Combine(Path.GetTempPath(), "InsightData\\InsightUser.tmp");
+            File.WriteAllText(legacy, "");
+            Assert.Equal(0, client.JWriteContentDatabasesToXML(server.Url(""), "farm\\third", "pw3", ref databases));
+            Assert.False(File.Exists(legacy));
+            Assert.Equal(0, client.JGetSPSDBUserInfo(server.Url(""), out user, out password));
+            Assert.Equal("farm\\third", user);
+            Assert.Equal("pw3", password);
         }
 
         [Fact]

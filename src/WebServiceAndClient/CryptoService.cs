@@ -29,10 +29,13 @@ namespace WebServiceAndClient
 			"InsightData\\UnicodeInsightUser.tmp";
 
 		private static string m_userName = "", m_password = "";
+		// The port whose credentials are cached, and the lock that guards the cache.
+		private static int m_cachedPort = -1;
+		private static readonly object m_cacheLock = new object();
 
-		//Encrypt the string passed
+		//Encrypt the string passed; for the Unicode file (bForUnicodeFile) always as Unicode
 		internal static int JWSS_EncryptString(string   stringData, 
-			out byte [] encryptedData)
+			out byte [] encryptedData, bool bForUnicodeFile = false)
 		{
             System.IO.MemoryStream memoryStream = null;
             System.Security.Cryptography.CryptoStream cryptoStream = null;
@@ -41,7 +44,7 @@ namespace WebServiceAndClient
 			try 
 			{
                 System.Text.Encoding iEncoder = null;
-				if(File.Exists(m_cryptFilePath))
+				if(!bForUnicodeFile && File.Exists(m_cryptFilePath))
 				{
 					iEncoder = new ASCIIEncoding();
 				}
@@ -126,8 +129,8 @@ namespace WebServiceAndClient
 			FileStream fileStrm = null;
 			try
 			{
-				JWSS_EncryptString(userName, out encryptedName);
-				JWSS_EncryptString(password, out encryptedPass);
+				JWSS_EncryptString(userName, out encryptedName, true);
+				JWSS_EncryptString(password, out encryptedPass, true);
 
 				byte[] iNameLen = BitConverter.GetBytes(encryptedName.Length);
 				byte[] iPassLen = BitConverter.GetBytes(encryptedPass.Length);				
@@ -171,13 +174,15 @@ namespace WebServiceAndClient
 					fileStrm.Close();			
 				}
 			}
+			// The next read loads what was just saved.
+			lock(m_cacheLock) m_userName = "";
 			return 0;
 		}
 		internal static int JWSS_DeserializeUserInfo(out string userName, out string password, string strServerURL)
 		{
-			if(m_userName.CompareTo("") == 0)
+			lock(m_cacheLock)
 			{
-				lock(m_userName)
+				if(m_userName.CompareTo("") == 0 || m_cachedPort != GetPortNumberFromURL(strServerURL))
 				{
 					string iValue				=   null;
 					string txtValue				=   null;
@@ -234,6 +239,7 @@ namespace WebServiceAndClient
 						JWSS_DecryptData(encryptedPass, out txtValue);
 						m_userName = userName = iValue;
 						m_password = password = txtValue;
+						m_cachedPort = iPortNumber;
 					}
 					catch(System.Exception ex)
 					{				
@@ -247,11 +253,11 @@ namespace WebServiceAndClient
 						}
 					}
 				}
-			}
-			else
-			{
-				userName = m_userName;
-				password = m_password;
+				else
+				{
+					userName = m_userName;
+					password = m_password;
+				}
 			}
 			return 0;
 		}
