@@ -9,118 +9,118 @@ namespace WebServiceClient.InsightWSProxy {
     public partial class InsightWS : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public event JWSS_GetPropertiesInformationCompletedEventHandler JWSS_GetPropertiesInformationCompleted {
-            add { s += value; }
-            remove { s -= value; }
+            add { JWSS_GetPropertiesInformationCompletedHandlers += value; }
+            remove { JWSS_GetPropertiesInformationCompletedHandlers -= value; }
         }
         
         public event JWSS_CreateEmptyFileCompletedEventHandler JWSS_CreateEmptyFileCompleted {
-            add { t += value; }
-            remove { t -= value; }
+            add { JWSS_CreateEmptyFileCompletedHandlers += value; }
+            remove { JWSS_CreateEmptyFileCompletedHandlers -= value; }
         }
         
         public event JWSS_CreateFoldersInThisURLCompletedEventHandler JWSS_CreateFoldersInThisURLCompleted {
-            add { u += value; }
-            remove { u -= value; }
+            add { JWSS_CreateFoldersInThisURLCompletedHandlers += value; }
+            remove { JWSS_CreateFoldersInThisURLCompletedHandlers -= value; }
         }
         
         public event JWSS_DeleteFilesOrFoldersCompletedEventHandler JWSS_DeleteFilesOrFoldersCompleted {
-            add { v += value; }
-            remove { v -= value; }
+            add { JWSS_DeleteFilesOrFoldersCompletedHandlers += value; }
+            remove { JWSS_DeleteFilesOrFoldersCompletedHandlers -= value; }
         }
         
         public event JWSS_DeleteFilesOrFoldersFromThisFolderCompletedEventHandler JWSS_DeleteFilesOrFoldersFromThisFolderCompleted {
-            add { w += value; }
-            remove { w -= value; }
+            add { JWSS_DeleteFilesOrFoldersFromThisFolderCompletedHandlers += value; }
+            remove { JWSS_DeleteFilesOrFoldersFromThisFolderCompletedHandlers -= value; }
         }
         
         public event JWSS_GetUniqueFoldersAndCorrespondingFilesOrFoldersListCompletedEventHandler JWSS_GetUniqueFoldersAndCorrespondingFilesOrFoldersListCompleted {
-            add { x += value; }
-            remove { x -= value; }
+            add { JWSS_GetUniqueFoldersAndCorrespondingFilesOrFoldersListCompletedHandlers += value; }
+            remove { JWSS_GetUniqueFoldersAndCorrespondingFilesOrFoldersListCompletedHandlers -= value; }
         }
         
         public event JWSS_GetUserRoleCompletedEventHandler JWSS_GetUserRoleCompleted {
-            add { y += value; }
-            remove { y -= value; }
+            add { JWSS_GetUserRoleCompletedHandlers += value; }
+            remove { JWSS_GetUserRoleCompletedHandlers -= value; }
         }
         
         public event JWSS_GetWebServiceVersionCompletedEventHandler JWSS_GetWebServiceVersionCompleted {
-            add { z += value; }
-            remove { z -= value; }
+            add { JWSS_GetWebServiceVersionCompletedHandlers += value; }
+            remove { JWSS_GetWebServiceVersionCompletedHandlers -= value; }
         }
         
         public event JWSS_SearchServerForTextCompletedEventHandler JWSS_SearchServerForTextCompleted {
-            add { aa += value; }
-            remove { aa -= value; }
+            add { JWSS_SearchServerForTextCompletedHandlers += value; }
+            remove { JWSS_SearchServerForTextCompletedHandlers -= value; }
         }
         
         public event JWSS_GetPropertyValuesForDocCompletedEventHandler JWSS_GetPropertyValuesForDocCompleted {
-            add { ab += value; }
-            remove { ab -= value; }
+            add { JWSS_GetPropertyValuesForDocCompletedHandlers += value; }
+            remove { JWSS_GetPropertyValuesForDocCompletedHandlers -= value; }
         }
         
         public event JWSS_GetUserRightsCompletedEventHandler JWSS_GetUserRightsCompleted {
-            add { ac += value; }
-            remove { ac -= value; }
+            add { JWSS_GetUserRightsCompletedHandlers += value; }
+            remove { JWSS_GetUserRightsCompletedHandlers -= value; }
         }
         
         public event JWSS_CreateSiteCompletedEventHandler JWSS_CreateSiteCompleted {
-            add { ad += value; }
-            remove { ad -= value; }
+            add { JWSS_CreateSiteCompletedHandlers += value; }
+            remove { JWSS_CreateSiteCompletedHandlers -= value; }
         }
         
         public event JWSS_GetEventSinkAssemblyCompletedEventHandler JWSS_GetEventSinkAssemblyCompleted {
-            add { ae += value; }
-            remove { ae -= value; }
+            add { JWSS_GetEventSinkAssemblyCompletedHandlers += value; }
+            remove { JWSS_GetEventSinkAssemblyCompletedHandlers -= value; }
         }
         
         public event JWSS_CreateDocLibCompletedEventHandler JWSS_CreateDocLibCompleted {
-            add { af += value; }
-            remove { af -= value; }
+            add { JWSS_CreateDocLibCompletedHandlers += value; }
+            remove { JWSS_CreateDocLibCompletedHandlers -= value; }
         }
         
         public event JWSS_GetConfigDataBaseCompletedEventHandler JWSS_GetConfigDataBaseCompleted {
-            add { ag += value; }
-            remove { ag -= value; }
+            add { JWSS_GetConfigDataBaseCompletedHandlers += value; }
+            remove { JWSS_GetConfigDataBaseCompletedHandlers -= value; }
         }
         
         public event JWSS_SetEventSinkForDocLibCompletedEventHandler JWSS_SetEventSinkForDocLibCompleted {
-            add { ah += value; }
-            remove { ah -= value; }
+            add { JWSS_SetEventSinkForDocLibCompletedHandlers += value; }
+            remove { JWSS_SetEventSinkForDocLibCompletedHandlers -= value; }
         }
         
         public event JWSS_SetSiteAttributesCompletedEventHandler JWSS_SetSiteAttributesCompleted {
-            add { ai += value; }
-            remove { ai -= value; }
+            add { JWSS_SetSiteAttributesCompletedHandlers += value; }
+            remove { JWSS_SetSiteAttributesCompletedHandlers -= value; }
         }
         
         public event JWSS_SendRequestCompletedEventHandler JWSS_SendRequestCompleted {
-            add { aj += value; }
-            remove { aj -= value; }
+            add { JWSS_SendRequestCompletedHandlers += value; }
+            remove { JWSS_SendRequestCompletedHandlers -= value; }
         }
         
         public event JWSS_CreateWebPartPageCompletedEventHandler JWSS_CreateWebPartPageCompleted {
-            add { ak += value; }
-            remove { ak -= value; }
+            add { JWSS_CreateWebPartPageCompletedHandlers += value; }
+            remove { JWSS_CreateWebPartPageCompletedHandlers -= value; }
         }
         
         public event JWSS_GetDocumentLibrariesFromTheSiteUrlCompletedEventHandler JWSS_GetDocumentLibrariesFromTheSiteUrlCompleted {
-            add { al += value; }
-            remove { al -= value; }
+            add { JWSS_GetDocumentLibrariesFromTheSiteUrlCompletedHandlers += value; }
+            remove { JWSS_GetDocumentLibrariesFromTheSiteUrlCompletedHandlers -= value; }
         }
         
         public event JWSS_WriteContentDatabasesToXMLCompletedEventHandler JWSS_WriteContentDatabasesToXMLCompleted {
-            add { am += value; }
-            remove { am -= value; }
+            add { JWSS_WriteContentDatabasesToXMLCompletedHandlers += value; }
+            remove { JWSS_WriteContentDatabasesToXMLCompletedHandlers -= value; }
         }
         
         public event JWSS_GetDocLibMetadataXMLStringCompletedEventHandler JWSS_GetDocLibMetadataXMLStringCompleted {
-            add { an += value; }
-            remove { an -= value; }
+            add { JWSS_GetDocLibMetadataXMLStringCompletedHandlers += value; }
+            remove { JWSS_GetDocLibMetadataXMLStringCompletedHandlers -= value; }
         }
         
         public event JWSS_QueryUsingSQLCompletedEventHandler JWSS_QueryUsingSQLCompleted {
-            add { ao += value; }
-            remove { ao -= value; }
+            add { JWSS_QueryUsingSQLCompletedHandlers += value; }
+            remove { JWSS_QueryUsingSQLCompletedHandlers -= value; }
         }
     }
 }

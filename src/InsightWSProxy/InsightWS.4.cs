@@ -17,13 +17,13 @@ namespace WebServiceClient.InsightWSProxy {
                 // Combine returns a new delegate rather than changing the old one, so the result
                 // must be stored back. When the field is null, Combine simply returns the added
                 // handler.
-                this.bl = ((JWSS_GetScopesForSearchAppCompletedEventHandler)(System.Delegate.Combine(this.bl, value)));
+                this.JWSS_GetScopesForSearchAppCompletedHandlers = ((JWSS_GetScopesForSearchAppCompletedEventHandler)(System.Delegate.Combine(this.JWSS_GetScopesForSearchAppCompletedHandlers, value)));
             }
             remove {
                 // Remove returns null once the last handler is gone, and the completion methods
                 // depend on that null check. Removing a handler that was never added leaves the
                 // list unchanged.
-                this.bl = ((JWSS_GetScopesForSearchAppCompletedEventHandler)(System.Delegate.Remove(this.bl, value)));
+                this.JWSS_GetScopesForSearchAppCompletedHandlers = ((JWSS_GetScopesForSearchAppCompletedEventHandler)(System.Delegate.Remove(this.JWSS_GetScopesForSearchAppCompletedHandlers, value)));
             }
         }
         
@@ -32,10 +32,10 @@ namespace WebServiceClient.InsightWSProxy {
         /// </summary>
         public event JWSS_GetSearchServiceApplicationNamesCompletedEventHandler JWSS_GetSearchServiceApplicationNamesCompleted {
             add {
-                this.bm = ((JWSS_GetSearchServiceApplicationNamesCompletedEventHandler)(System.Delegate.Combine(this.bm, value)));
+                this.JWSS_GetSearchServiceApplicationNamesCompletedHandlers = ((JWSS_GetSearchServiceApplicationNamesCompletedEventHandler)(System.Delegate.Combine(this.JWSS_GetSearchServiceApplicationNamesCompletedHandlers, value)));
             }
             remove {
-                this.bm = ((JWSS_GetSearchServiceApplicationNamesCompletedEventHandler)(System.Delegate.Remove(this.bm, value)));
+                this.JWSS_GetSearchServiceApplicationNamesCompletedHandlers = ((JWSS_GetSearchServiceApplicationNamesCompletedEventHandler)(System.Delegate.Remove(this.JWSS_GetSearchServiceApplicationNamesCompletedHandlers, value)));
             }
         }
         
@@ -44,10 +44,10 @@ namespace WebServiceClient.InsightWSProxy {
         /// </summary>
         public event JWSS_GetScopesXMLFromServerCompletedEventHandler JWSS_GetScopesXMLFromServerCompleted {
             add {
-                this.bn = ((JWSS_GetScopesXMLFromServerCompletedEventHandler)(System.Delegate.Combine(this.bn, value)));
+                this.JWSS_GetScopesXMLFromServerCompletedHandlers = ((JWSS_GetScopesXMLFromServerCompletedEventHandler)(System.Delegate.Combine(this.JWSS_GetScopesXMLFromServerCompletedHandlers, value)));
             }
             remove {
-                this.bn = ((JWSS_GetScopesXMLFromServerCompletedEventHandler)(System.Delegate.Remove(this.bn, value)));
+                this.JWSS_GetScopesXMLFromServerCompletedHandlers = ((JWSS_GetScopesXMLFromServerCompletedEventHandler)(System.Delegate.Remove(this.JWSS_GetScopesXMLFromServerCompletedHandlers, value)));
             }
         }
         

@@ -369,9 +369,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_GetPropertiesInformationOperationCompleted(object arg) {
-            if ((this.s != null)) {
+            if ((this.JWSS_GetPropertiesInformationCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.s(this, new JWSS_GetPropertiesInformationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.JWSS_GetPropertiesInformationCompletedHandlers(this, new JWSS_GetPropertiesInformationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -416,9 +416,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_CreateEmptyFileOperationCompleted(object arg) {
-            if ((this.t != null)) {
+            if ((this.JWSS_CreateEmptyFileCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.t(this, new JWSS_CreateEmptyFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.JWSS_CreateEmptyFileCompletedHandlers(this, new JWSS_CreateEmptyFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -464,9 +464,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_CreateFoldersInThisURLOperationCompleted(object arg) {
-            if ((this.u != null)) {
+            if ((this.JWSS_CreateFoldersInThisURLCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.u(this, new JWSS_CreateFoldersInThisURLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.JWSS_CreateFoldersInThisURLCompletedHandlers(this, new JWSS_CreateFoldersInThisURLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -533,9 +533,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_DeleteFilesOrFoldersOperationCompleted(object arg) {
-            if ((this.v != null)) {
+            if ((this.JWSS_DeleteFilesOrFoldersCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.v(this, new JWSS_DeleteFilesOrFoldersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.JWSS_DeleteFilesOrFoldersCompletedHandlers(this, new JWSS_DeleteFilesOrFoldersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -42,13 +42,13 @@ namespace WebServiceClient.InsightWSProxy {
         }
 
         private void OnJWSS_DeleteFilesOrFoldersFromThisFolderOperationCompleted(object arg) {
-            // When w is null, the finished call's results and any error it carries are dropped
+            // With no handler, the finished call's results and any error it carries are dropped
             // unread. Nothing here rethrows a failure.
-            if ((this.w != null)) {
+            if ((this.JWSS_DeleteFilesOrFoldersFromThisFolderCompletedHandlers != null)) {
                 // The cast holds because InvokeAsync always hands its callback an
                 // InvokeCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.w(this, new JWSS_DeleteFilesOrFoldersFromThisFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.JWSS_DeleteFilesOrFoldersFromThisFolderCompletedHandlers(this, new JWSS_DeleteFilesOrFoldersFromThisFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -108,10 +108,10 @@ namespace WebServiceClient.InsightWSProxy {
         }
 
         private void OnJWSS_GetUniqueFoldersAndCorrespondingFilesOrFoldersListOperationCompleted(object arg) {
-            // When x is null, the completed results and any error are discarded.
-            if ((this.x != null)) {
+            // With no handler, the completed results and any error are discarded.
+            if ((this.JWSS_GetUniqueFoldersAndCorrespondingFilesOrFoldersListCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.x(this, new JWSS_GetUniqueFoldersAndCorrespondingFilesOrFoldersListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.JWSS_GetUniqueFoldersAndCorrespondingFilesOrFoldersListCompletedHandlers(this, new JWSS_GetUniqueFoldersAndCorrespondingFilesOrFoldersListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -164,10 +164,10 @@ namespace WebServiceClient.InsightWSProxy {
         }
 
         private void OnJWSS_GetUserRoleOperationCompleted(object arg) {
-            // When y is null, the completed results and any error are discarded.
-            if ((this.y != null)) {
+            // With no handler, the completed results and any error are discarded.
+            if ((this.JWSS_GetUserRoleCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.y(this, new JWSS_GetUserRoleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.JWSS_GetUserRoleCompletedHandlers(this, new JWSS_GetUserRoleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -214,10 +214,10 @@ namespace WebServiceClient.InsightWSProxy {
         }
 
         private void OnJWSS_GetWebServiceVersionOperationCompleted(object arg) {
-            // When z is null, the completed results and any error are discarded.
-            if ((this.z != null)) {
+            // With no handler, the completed results and any error are discarded.
+            if ((this.JWSS_GetWebServiceVersionCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.z(this, new JWSS_GetWebServiceVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.JWSS_GetWebServiceVersionCompletedHandlers(this, new JWSS_GetWebServiceVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -272,10 +272,10 @@ namespace WebServiceClient.InsightWSProxy {
         }
 
         private void OnJWSS_SearchServerForTextOperationCompleted(object arg) {
-            // When aa is null, the completed results and any error are discarded.
-            if ((this.aa != null)) {
+            // With no handler, the completed results and any error are discarded.
+            if ((this.JWSS_SearchServerForTextCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aa(this, new JWSS_SearchServerForTextCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.JWSS_SearchServerForTextCompletedHandlers(this, new JWSS_SearchServerForTextCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -325,10 +325,10 @@ namespace WebServiceClient.InsightWSProxy {
         }
 
         private void OnJWSS_GetPropertyValuesForDocOperationCompleted(object arg) {
-            // When ab is null, the completed results and any error are discarded.
-            if ((this.ab != null)) {
+            // With no handler, the completed results and any error are discarded.
+            if ((this.JWSS_GetPropertyValuesForDocCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ab(this, new JWSS_GetPropertyValuesForDocCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.JWSS_GetPropertyValuesForDocCompletedHandlers(this, new JWSS_GetPropertyValuesForDocCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -372,10 +372,10 @@ namespace WebServiceClient.InsightWSProxy {
         }
 
         private void OnJWSS_GetUserRightsOperationCompleted(object arg) {
-            // When ac is null, the completed results and any error are discarded.
-            if ((this.ac != null)) {
+            // With no handler, the completed results and any error are discarded.
+            if ((this.JWSS_GetUserRightsCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ac(this, new JWSS_GetUserRightsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.JWSS_GetUserRightsCompletedHandlers(this, new JWSS_GetUserRightsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -444,10 +444,10 @@ namespace WebServiceClient.InsightWSProxy {
         }
 
         private void OnJWSS_CreateSiteOperationCompleted(object arg) {
-            // When ad is null, the completed results and any error are discarded.
-            if ((this.ad != null)) {
+            // With no handler, the completed results and any error are discarded.
+            if ((this.JWSS_CreateSiteCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ad(this, new JWSS_CreateSiteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.JWSS_CreateSiteCompletedHandlers(this, new JWSS_CreateSiteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -492,10 +492,10 @@ namespace WebServiceClient.InsightWSProxy {
         }
 
         private void OnJWSS_GetEventSinkAssemblyOperationCompleted(object arg) {
-            // When ae is null, the completed results and any error are discarded.
-            if ((this.ae != null)) {
+            // With no handler, the completed results and any error are discarded.
+            if ((this.JWSS_GetEventSinkAssemblyCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ae(this, new JWSS_GetEventSinkAssemblyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.JWSS_GetEventSinkAssemblyCompletedHandlers(this, new JWSS_GetEventSinkAssemblyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -548,10 +548,10 @@ namespace WebServiceClient.InsightWSProxy {
         }
 
         private void OnJWSS_CreateDocLibOperationCompleted(object arg) {
-            // When af is null, the completed results and any error are discarded.
-            if ((this.af != null)) {
+            // With no handler, the completed results and any error are discarded.
+            if ((this.JWSS_CreateDocLibCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.af(this, new JWSS_CreateDocLibCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.JWSS_CreateDocLibCompletedHandlers(this, new JWSS_CreateDocLibCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

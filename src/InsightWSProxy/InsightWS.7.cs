@@ -17,9 +17,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_GetConfigDataBaseOperationCompleted(object arg) {
-            if ((this.ag != null)) {
+            if ((this.JWSS_GetConfigDataBaseCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ag(this, new JWSS_GetConfigDataBaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.JWSS_GetConfigDataBaseCompletedHandlers(this, new JWSS_GetConfigDataBaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -58,9 +58,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_SetEventSinkForDocLibOperationCompleted(object arg) {
-            if ((this.ah != null)) {
+            if ((this.JWSS_SetEventSinkForDocLibCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ah(this, new JWSS_SetEventSinkForDocLibCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.JWSS_SetEventSinkForDocLibCompletedHandlers(this, new JWSS_SetEventSinkForDocLibCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -102,9 +102,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_SetSiteAttributesOperationCompleted(object arg) {
-            if ((this.ai != null)) {
+            if ((this.JWSS_SetSiteAttributesCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ai(this, new JWSS_SetSiteAttributesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.JWSS_SetSiteAttributesCompletedHandlers(this, new JWSS_SetSiteAttributesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -149,9 +149,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_SendRequestOperationCompleted(object arg) {
-            if ((this.aj != null)) {
+            if ((this.JWSS_SendRequestCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aj(this, new JWSS_SendRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.JWSS_SendRequestCompletedHandlers(this, new JWSS_SendRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -193,9 +193,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_CreateWebPartPageOperationCompleted(object arg) {
-            if ((this.ak != null)) {
+            if ((this.JWSS_CreateWebPartPageCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ak(this, new JWSS_CreateWebPartPageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.JWSS_CreateWebPartPageCompletedHandlers(this, new JWSS_CreateWebPartPageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -239,9 +239,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_GetDocumentLibrariesFromTheSiteUrlOperationCompleted(object arg) {
-            if ((this.al != null)) {
+            if ((this.JWSS_GetDocumentLibrariesFromTheSiteUrlCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.al(this, new JWSS_GetDocumentLibrariesFromTheSiteUrlCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.JWSS_GetDocumentLibrariesFromTheSiteUrlCompletedHandlers(this, new JWSS_GetDocumentLibrariesFromTheSiteUrlCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -291,9 +291,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_WriteContentDatabasesToXMLOperationCompleted(object arg) {
-            if ((this.am != null)) {
+            if ((this.JWSS_WriteContentDatabasesToXMLCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.am(this, new JWSS_WriteContentDatabasesToXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.JWSS_WriteContentDatabasesToXMLCompletedHandlers(this, new JWSS_WriteContentDatabasesToXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -341,9 +341,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_GetDocLibMetadataXMLStringOperationCompleted(object arg) {
-            if ((this.an != null)) {
+            if ((this.JWSS_GetDocLibMetadataXMLStringCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.an(this, new JWSS_GetDocLibMetadataXMLStringCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.JWSS_GetDocLibMetadataXMLStringCompletedHandlers(this, new JWSS_GetDocLibMetadataXMLStringCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -401,9 +401,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_QueryUsingSQLOperationCompleted(object arg) {
-            if ((this.ao != null)) {
+            if ((this.JWSS_QueryUsingSQLCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ao(this, new JWSS_QueryUsingSQLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.JWSS_QueryUsingSQLCompletedHandlers(this, new JWSS_QueryUsingSQLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -447,9 +447,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_GetRevisionAccessOperationCompleted(object arg) {
-            if ((this.ap != null)) {
+            if ((this.JWSS_GetRevisionAccessCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ap(this, new JWSS_GetRevisionAccessCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.JWSS_GetRevisionAccessCompletedHandlers(this, new JWSS_GetRevisionAccessCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -492,9 +492,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_GetSPSDBUserInfoOperationCompleted(object arg) {
-            if ((this.aq != null)) {
+            if ((this.JWSS_GetSPSDBUserInfoCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aq(this, new JWSS_GetSPSDBUserInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.JWSS_GetSPSDBUserInfoCompletedHandlers(this, new JWSS_GetSPSDBUserInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -34,11 +34,11 @@ namespace WebServiceClient.InsightWSProxy {
         private void OnJWSS_GetMappedColNameForStdSPPropertyOperationCompleted(object arg) {
             // With no handler attached, the outcome is dropped, including any error, so a failed
             // asynchronous call goes unnoticed.
-            if ((this.ar != null)) {
+            if ((this.JWSS_GetMappedColNameForStdSPPropertyCompletedHandlers != null)) {
                 // The argument is the InvokeCompletedEventArgs built by InvokeAsync. Results,
                 // Error, Cancelled and UserState are passed on unchanged to the typed event args.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ar(this, new JWSS_GetMappedColNameForStdSPPropertyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.JWSS_GetMappedColNameForStdSPPropertyCompletedHandlers(this, new JWSS_GetMappedColNameForStdSPPropertyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -111,9 +111,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_GetPropertiesInformationForDocLibsOperationCompleted(object arg) {
-            if ((this.at != null)) {
+            if ((this.JWSS_GetPropertiesInformationForDocLibsCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.at(this, new JWSS_GetPropertiesInformationForDocLibsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.JWSS_GetPropertiesInformationForDocLibsCompletedHandlers(this, new JWSS_GetPropertiesInformationForDocLibsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -184,9 +184,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_GetDocumentLibrariesFromTheURLsOperationCompleted(object arg) {
-            if ((this.au != null)) {
+            if ((this.JWSS_GetDocumentLibrariesFromTheURLsCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.au(this, new JWSS_GetDocumentLibrariesFromTheURLsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.JWSS_GetDocumentLibrariesFromTheURLsCompletedHandlers(this, new JWSS_GetDocumentLibrariesFromTheURLsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -251,9 +251,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_MoveFilesOrFoldersToRecycleBinOperationCompleted(object arg) {
-            if ((this.av != null)) {
+            if ((this.JWSS_MoveFilesOrFoldersToRecycleBinCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.av(this, new JWSS_MoveFilesOrFoldersToRecycleBinCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.JWSS_MoveFilesOrFoldersToRecycleBinCompletedHandlers(this, new JWSS_MoveFilesOrFoldersToRecycleBinCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -320,9 +320,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_MoveFilesOrFoldersFromThisFolderToRecycleBinOperationCompleted(object arg) {
-            if ((this.aw != null)) {
+            if ((this.JWSS_MoveFilesOrFoldersFromThisFolderToRecycleBinCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aw(this, new JWSS_MoveFilesOrFoldersFromThisFolderToRecycleBinCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.JWSS_MoveFilesOrFoldersFromThisFolderToRecycleBinCompletedHandlers(this, new JWSS_MoveFilesOrFoldersFromThisFolderToRecycleBinCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -380,9 +380,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_GetSiteUrlFormInputUrlWithSharepointVersionOperationCompleted(object arg) {
-            if ((this.ax != null)) {
+            if ((this.JWSS_GetSiteUrlFormInputUrlWithSharepointVersionCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ax(this, new JWSS_GetSiteUrlFormInputUrlWithSharepointVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.JWSS_GetSiteUrlFormInputUrlWithSharepointVersionCompletedHandlers(this, new JWSS_GetSiteUrlFormInputUrlWithSharepointVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -429,9 +429,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_UpdateNoteFieldPropertiesInTheDocLibOperationCompleted(object arg) {
-            if ((this.ay != null)) {
+            if ((this.JWSS_UpdateNoteFieldPropertiesInTheDocLibCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ay(this, new JWSS_UpdateNoteFieldPropertiesInTheDocLibCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.JWSS_UpdateNoteFieldPropertiesInTheDocLibCompletedHandlers(this, new JWSS_UpdateNoteFieldPropertiesInTheDocLibCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -473,9 +473,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_RestoreAllFilesFromRecycleBinOperationCompleted(object arg) {
-            if ((this.az != null)) {
+            if ((this.JWSS_RestoreAllFilesFromRecycleBinCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.az(this, new JWSS_RestoreAllFilesFromRecycleBinCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.JWSS_RestoreAllFilesFromRecycleBinCompletedHandlers(this, new JWSS_RestoreAllFilesFromRecycleBinCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -516,9 +516,9 @@ namespace WebServiceClient.InsightWSProxy {
         }
         
         private void OnJWSS_RemoveAllFilesFromRecycleBinOperationCompleted(object arg) {
-            if ((this.ba != null)) {
+            if ((this.JWSS_RemoveAllFilesFromRecycleBinCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ba(this, new JWSS_RemoveAllFilesFromRecycleBinCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.JWSS_RemoveAllFilesFromRecycleBinCompletedHandlers(this, new JWSS_RemoveAllFilesFromRecycleBinCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -75,11 +75,11 @@ public int JWSS_IsVersioningEnabledForTheInputDocLib(string str_DocLibUrl, ref b
         /// silently.
         /// </summary>
         private void OnJWSS_IsVersioningEnabledForTheInputDocLibOperationCompleted(object arg) {
-    if ((this.bb != null)) {
+    if ((this.JWSS_IsVersioningEnabledForTheInputDocLibCompletedHandlers != null)) {
         System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
         // Results, Error and Cancelled are passed on unchanged. Handlers must check Error and
         // Cancelled before reading the result, since reading it after a failure throws.
-        this.bb(this, new JWSS_IsVersioningEnabledForTheInputDocLibCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        this.JWSS_IsVersioningEnabledForTheInputDocLibCompletedHandlers(this, new JWSS_IsVersioningEnabledForTheInputDocLibCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     }
 }
         
@@ -132,9 +132,9 @@ public int JWSS_ISDocumentParserEnabled(string str_DocLibUrl, ref bool bDocument
         /// discarded.
         /// </summary>
         private void OnJWSS_ISDocumentParserEnabledOperationCompleted(object arg) {
-    if ((this.bc != null)) {
+    if ((this.JWSS_ISDocumentParserEnabledCompletedHandlers != null)) {
         System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-        this.bc(this, new JWSS_ISDocumentParserEnabledCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        this.JWSS_ISDocumentParserEnabledCompletedHandlers(this, new JWSS_ISDocumentParserEnabledCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     }
 }
         
@@ -197,9 +197,9 @@ public int JWSS_GetAllSitesandDocumentLibraries(string strUrl, ref object[] list
         /// Without a subscriber the reply and any error are dropped.
         /// </summary>
         private void OnJWSS_GetAllSitesandDocumentLibrariesOperationCompleted(object arg) {
-    if ((this.bd != null)) {
+    if ((this.JWSS_GetAllSitesandDocumentLibrariesCompletedHandlers != null)) {
         System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-        this.bd(this, new JWSS_GetAllSitesandDocumentLibrariesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        this.JWSS_GetAllSitesandDocumentLibrariesCompletedHandlers(this, new JWSS_GetAllSitesandDocumentLibrariesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     }
 }
         
@@ -248,9 +248,9 @@ public int JWSS_AddFileTypesToServer(string serverurl, string serviceAppName) {
 }
         
         private void OnJWSS_AddFileTypesToServerOperationCompleted(object arg) {
-    if ((this.be != null)) {
+    if ((this.JWSS_AddFileTypesToServerCompletedHandlers != null)) {
         System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-        this.be(this, new JWSS_AddFileTypesToServerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        this.JWSS_AddFileTypesToServerCompletedHandlers(this, new JWSS_AddFileTypesToServerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     }
 }
         
@@ -296,9 +296,9 @@ public int JWSS_AddMeataDataPropertiesToServer(string serverurl, string serviceA
 }
         
         private void OnJWSS_AddMeataDataPropertiesToServerOperationCompleted(object arg) {
-    if ((this.bf != null)) {
+    if ((this.JWSS_AddMeataDataPropertiesToServerCompletedHandlers != null)) {
         System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-        this.bf(this, new JWSS_AddMeataDataPropertiesToServerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        this.JWSS_AddMeataDataPropertiesToServerCompletedHandlers(this, new JWSS_AddMeataDataPropertiesToServerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     }
 }
         
@@ -362,9 +362,9 @@ public int JWSS_QueryUsingFulltextSQL(string strQueryString, ref object[] PropsF
         /// If nothing is subscribed, the query result and any error are lost.
         /// </summary>
         private void OnJWSS_QueryUsingFulltextSQLOperationCompleted(object arg) {
-    if ((this.bg != null)) {
+    if ((this.JWSS_QueryUsingFulltextSQLCompletedHandlers != null)) {
         System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-        this.bg(this, new JWSS_QueryUsingFulltextSQLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        this.JWSS_QueryUsingFulltextSQLCompletedHandlers(this, new JWSS_QueryUsingFulltextSQLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     }
 }
         
@@ -416,9 +416,9 @@ public int JWSS_CheckCrawledProp(string serverurl, string serviceAppName, ref bo
 }
         
         private void OnJWSS_CheckCrawledPropOperationCompleted(object arg) {
-    if ((this.bh != null)) {
+    if ((this.JWSS_CheckCrawledPropCompletedHandlers != null)) {
         System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-        this.bh(this, new JWSS_CheckCrawledPropCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        this.JWSS_CheckCrawledPropCompletedHandlers(this, new JWSS_CheckCrawledPropCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     }
 }
         
@@ -462,9 +462,9 @@ public int JWSS_StartFullCrawl(string serverurl, string serviceAppName) {
 }
         
         private void OnJWSS_StartFullCrawlOperationCompleted(object arg) {
-    if ((this.bi != null)) {
+    if ((this.JWSS_StartFullCrawlCompletedHandlers != null)) {
         System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-        this.bi(this, new JWSS_StartFullCrawlCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        this.JWSS_StartFullCrawlCompletedHandlers(this, new JWSS_StartFullCrawlCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     }
 }
         
@@ -516,9 +516,9 @@ public int JWSS_IsCrawlCompleted(string serverurl, string serviceAppName, ref bo
 }
         
         private void OnJWSS_IsCrawlCompletedOperationCompleted(object arg) {
-    if ((this.bj != null)) {
+    if ((this.JWSS_IsCrawlCompletedCompletedHandlers != null)) {
         System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-        this.bj(this, new JWSS_IsCrawlCompletedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        this.JWSS_IsCrawlCompletedCompletedHandlers(this, new JWSS_IsCrawlCompletedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     }
 }
         
@@ -563,9 +563,9 @@ public int JWSS_RestartSearchServiceAndProcessFullCrawl(string serverurl, string
 }
         
         private void OnJWSS_RestartSearchServiceAndProcessFullCrawlOperationCompleted(object arg) {
-    if ((this.bk != null)) {
+    if ((this.JWSS_RestartSearchServiceAndProcessFullCrawlCompletedHandlers != null)) {
         System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-        this.bk(this, new JWSS_RestartSearchServiceAndProcessFullCrawlCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        this.JWSS_RestartSearchServiceAndProcessFullCrawlCompletedHandlers(this, new JWSS_RestartSearchServiceAndProcessFullCrawlCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     }
 }
         
@@ -617,9 +617,9 @@ public int JWSS_GetScopesForSearchApp(string serverurl, string serviceAppName, r
 }
         
         private void OnJWSS_GetScopesForSearchAppOperationCompleted(object arg) {
-    if ((this.bl != null)) {
+    if ((this.JWSS_GetScopesForSearchAppCompletedHandlers != null)) {
         System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-        this.bl(this, new JWSS_GetScopesForSearchAppCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        this.JWSS_GetScopesForSearchAppCompletedHandlers(this, new JWSS_GetScopesForSearchAppCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     }
 }
         
@@ -658,9 +658,9 @@ public int JWSS_GetSearchServiceApplicationNames(string serverurl, ref object[] 
 }
         
         private void OnJWSS_GetSearchServiceApplicationNamesOperationCompleted(object arg) {
-    if ((this.bm != null)) {
+    if ((this.JWSS_GetSearchServiceApplicationNamesCompletedHandlers != null)) {
         System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-        this.bm(this, new JWSS_GetSearchServiceApplicationNamesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        this.JWSS_GetSearchServiceApplicationNamesCompletedHandlers(this, new JWSS_GetSearchServiceApplicationNamesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     }
 }
         
@@ -693,9 +693,9 @@ public int JWSS_GetScopesXMLFromServer(out string ScopesXML) {
 }
         
         private void OnJWSS_GetScopesXMLFromServerOperationCompleted(object arg) {
-    if ((this.bn != null)) {
+    if ((this.JWSS_GetScopesXMLFromServerCompletedHandlers != null)) {
         System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-        this.bn(this, new JWSS_GetScopesXMLFromServerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        this.JWSS_GetScopesXMLFromServerCompletedHandlers(this, new JWSS_GetScopesXMLFromServerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     }
 }
         

@@ -225,98 +225,98 @@ namespace WebServiceClient.InsightWSProxy {
         
         private bool useDefaultCredentialsSetExplicitly;
         
-        private JWSS_GetPropertiesInformationCompletedEventHandler s;
+        private JWSS_GetPropertiesInformationCompletedEventHandler JWSS_GetPropertiesInformationCompletedHandlers;
         
-        private JWSS_CreateEmptyFileCompletedEventHandler t;
+        private JWSS_CreateEmptyFileCompletedEventHandler JWSS_CreateEmptyFileCompletedHandlers;
         
-        private JWSS_CreateFoldersInThisURLCompletedEventHandler u;
+        private JWSS_CreateFoldersInThisURLCompletedEventHandler JWSS_CreateFoldersInThisURLCompletedHandlers;
         
-        private JWSS_DeleteFilesOrFoldersCompletedEventHandler v;
+        private JWSS_DeleteFilesOrFoldersCompletedEventHandler JWSS_DeleteFilesOrFoldersCompletedHandlers;
         
-        private JWSS_DeleteFilesOrFoldersFromThisFolderCompletedEventHandler w;
+        private JWSS_DeleteFilesOrFoldersFromThisFolderCompletedEventHandler JWSS_DeleteFilesOrFoldersFromThisFolderCompletedHandlers;
         
-        private JWSS_GetUniqueFoldersAndCorrespondingFilesOrFoldersListCompletedEventHandler x;
+        private JWSS_GetUniqueFoldersAndCorrespondingFilesOrFoldersListCompletedEventHandler JWSS_GetUniqueFoldersAndCorrespondingFilesOrFoldersListCompletedHandlers;
         
-        private JWSS_GetUserRoleCompletedEventHandler y;
+        private JWSS_GetUserRoleCompletedEventHandler JWSS_GetUserRoleCompletedHandlers;
         
-        private JWSS_GetWebServiceVersionCompletedEventHandler z;
+        private JWSS_GetWebServiceVersionCompletedEventHandler JWSS_GetWebServiceVersionCompletedHandlers;
         
-        private JWSS_SearchServerForTextCompletedEventHandler aa;
+        private JWSS_SearchServerForTextCompletedEventHandler JWSS_SearchServerForTextCompletedHandlers;
         
-        private JWSS_GetPropertyValuesForDocCompletedEventHandler ab;
+        private JWSS_GetPropertyValuesForDocCompletedEventHandler JWSS_GetPropertyValuesForDocCompletedHandlers;
         
-        private JWSS_GetUserRightsCompletedEventHandler ac;
+        private JWSS_GetUserRightsCompletedEventHandler JWSS_GetUserRightsCompletedHandlers;
         
-        private JWSS_CreateSiteCompletedEventHandler ad;
+        private JWSS_CreateSiteCompletedEventHandler JWSS_CreateSiteCompletedHandlers;
         
-        private JWSS_GetEventSinkAssemblyCompletedEventHandler ae;
+        private JWSS_GetEventSinkAssemblyCompletedEventHandler JWSS_GetEventSinkAssemblyCompletedHandlers;
         
-        private JWSS_CreateDocLibCompletedEventHandler af;
+        private JWSS_CreateDocLibCompletedEventHandler JWSS_CreateDocLibCompletedHandlers;
         
-        private JWSS_GetConfigDataBaseCompletedEventHandler ag;
+        private JWSS_GetConfigDataBaseCompletedEventHandler JWSS_GetConfigDataBaseCompletedHandlers;
         
-        private JWSS_SetEventSinkForDocLibCompletedEventHandler ah;
+        private JWSS_SetEventSinkForDocLibCompletedEventHandler JWSS_SetEventSinkForDocLibCompletedHandlers;
         
-        private JWSS_SetSiteAttributesCompletedEventHandler ai;
+        private JWSS_SetSiteAttributesCompletedEventHandler JWSS_SetSiteAttributesCompletedHandlers;
         
-        private JWSS_SendRequestCompletedEventHandler aj;
+        private JWSS_SendRequestCompletedEventHandler JWSS_SendRequestCompletedHandlers;
         
-        private JWSS_CreateWebPartPageCompletedEventHandler ak;
+        private JWSS_CreateWebPartPageCompletedEventHandler JWSS_CreateWebPartPageCompletedHandlers;
         
-        private JWSS_GetDocumentLibrariesFromTheSiteUrlCompletedEventHandler al;
+        private JWSS_GetDocumentLibrariesFromTheSiteUrlCompletedEventHandler JWSS_GetDocumentLibrariesFromTheSiteUrlCompletedHandlers;
         
-        private JWSS_WriteContentDatabasesToXMLCompletedEventHandler am;
+        private JWSS_WriteContentDatabasesToXMLCompletedEventHandler JWSS_WriteContentDatabasesToXMLCompletedHandlers;
         
-        private JWSS_GetDocLibMetadataXMLStringCompletedEventHandler an;
+        private JWSS_GetDocLibMetadataXMLStringCompletedEventHandler JWSS_GetDocLibMetadataXMLStringCompletedHandlers;
         
-        private JWSS_QueryUsingSQLCompletedEventHandler ao;
+        private JWSS_QueryUsingSQLCompletedEventHandler JWSS_QueryUsingSQLCompletedHandlers;
         
-        private JWSS_GetRevisionAccessCompletedEventHandler ap;
+        private JWSS_GetRevisionAccessCompletedEventHandler JWSS_GetRevisionAccessCompletedHandlers;
         
-        private JWSS_GetSPSDBUserInfoCompletedEventHandler aq;
+        private JWSS_GetSPSDBUserInfoCompletedEventHandler JWSS_GetSPSDBUserInfoCompletedHandlers;
         
-        private JWSS_GetMappedColNameForStdSPPropertyCompletedEventHandler ar;
+        private JWSS_GetMappedColNameForStdSPPropertyCompletedEventHandler JWSS_GetMappedColNameForStdSPPropertyCompletedHandlers;
         
-        private JWSS_GetPropertiesInformationForDocLibsCompletedEventHandler at;
+        private JWSS_GetPropertiesInformationForDocLibsCompletedEventHandler JWSS_GetPropertiesInformationForDocLibsCompletedHandlers;
         
-        private JWSS_GetDocumentLibrariesFromTheURLsCompletedEventHandler au;
+        private JWSS_GetDocumentLibrariesFromTheURLsCompletedEventHandler JWSS_GetDocumentLibrariesFromTheURLsCompletedHandlers;
         
-        private JWSS_MoveFilesOrFoldersToRecycleBinCompletedEventHandler av;
+        private JWSS_MoveFilesOrFoldersToRecycleBinCompletedEventHandler JWSS_MoveFilesOrFoldersToRecycleBinCompletedHandlers;
         
-        private JWSS_MoveFilesOrFoldersFromThisFolderToRecycleBinCompletedEventHandler aw;
+        private JWSS_MoveFilesOrFoldersFromThisFolderToRecycleBinCompletedEventHandler JWSS_MoveFilesOrFoldersFromThisFolderToRecycleBinCompletedHandlers;
         
-        private JWSS_GetSiteUrlFormInputUrlWithSharepointVersionCompletedEventHandler ax;
+        private JWSS_GetSiteUrlFormInputUrlWithSharepointVersionCompletedEventHandler JWSS_GetSiteUrlFormInputUrlWithSharepointVersionCompletedHandlers;
         
-        private JWSS_UpdateNoteFieldPropertiesInTheDocLibCompletedEventHandler ay;
+        private JWSS_UpdateNoteFieldPropertiesInTheDocLibCompletedEventHandler JWSS_UpdateNoteFieldPropertiesInTheDocLibCompletedHandlers;
         
-        private JWSS_RestoreAllFilesFromRecycleBinCompletedEventHandler az;
+        private JWSS_RestoreAllFilesFromRecycleBinCompletedEventHandler JWSS_RestoreAllFilesFromRecycleBinCompletedHandlers;
         
-        private JWSS_RemoveAllFilesFromRecycleBinCompletedEventHandler ba;
+        private JWSS_RemoveAllFilesFromRecycleBinCompletedEventHandler JWSS_RemoveAllFilesFromRecycleBinCompletedHandlers;
         
-        private JWSS_IsVersioningEnabledForTheInputDocLibCompletedEventHandler bb;
+        private JWSS_IsVersioningEnabledForTheInputDocLibCompletedEventHandler JWSS_IsVersioningEnabledForTheInputDocLibCompletedHandlers;
         
-        private JWSS_ISDocumentParserEnabledCompletedEventHandler bc;
+        private JWSS_ISDocumentParserEnabledCompletedEventHandler JWSS_ISDocumentParserEnabledCompletedHandlers;
         
-        private JWSS_GetAllSitesandDocumentLibrariesCompletedEventHandler bd;
+        private JWSS_GetAllSitesandDocumentLibrariesCompletedEventHandler JWSS_GetAllSitesandDocumentLibrariesCompletedHandlers;
         
-        private JWSS_AddFileTypesToServerCompletedEventHandler be;
+        private JWSS_AddFileTypesToServerCompletedEventHandler JWSS_AddFileTypesToServerCompletedHandlers;
         
-        private JWSS_AddMeataDataPropertiesToServerCompletedEventHandler bf;
+        private JWSS_AddMeataDataPropertiesToServerCompletedEventHandler JWSS_AddMeataDataPropertiesToServerCompletedHandlers;
         
-        private JWSS_QueryUsingFulltextSQLCompletedEventHandler bg;
+        private JWSS_QueryUsingFulltextSQLCompletedEventHandler JWSS_QueryUsingFulltextSQLCompletedHandlers;
         
-        private JWSS_CheckCrawledPropCompletedEventHandler bh;
+        private JWSS_CheckCrawledPropCompletedEventHandler JWSS_CheckCrawledPropCompletedHandlers;
         
-        private JWSS_StartFullCrawlCompletedEventHandler bi;
+        private JWSS_StartFullCrawlCompletedEventHandler JWSS_StartFullCrawlCompletedHandlers;
         
-        private JWSS_IsCrawlCompletedCompletedEventHandler bj;
+        private JWSS_IsCrawlCompletedCompletedEventHandler JWSS_IsCrawlCompletedCompletedHandlers;
         
-        private JWSS_RestartSearchServiceAndProcessFullCrawlCompletedEventHandler bk;
+        private JWSS_RestartSearchServiceAndProcessFullCrawlCompletedEventHandler JWSS_RestartSearchServiceAndProcessFullCrawlCompletedHandlers;
         
-        private JWSS_GetScopesForSearchAppCompletedEventHandler bl;
+        private JWSS_GetScopesForSearchAppCompletedEventHandler JWSS_GetScopesForSearchAppCompletedHandlers;
         
-        private JWSS_GetSearchServiceApplicationNamesCompletedEventHandler bm;
+        private JWSS_GetSearchServiceApplicationNamesCompletedEventHandler JWSS_GetSearchServiceApplicationNamesCompletedHandlers;
         
-        private JWSS_GetScopesXMLFromServerCompletedEventHandler bn;
+        private JWSS_GetScopesXMLFromServerCompletedEventHandler JWSS_GetScopesXMLFromServerCompletedHandlers;
     }
 }
