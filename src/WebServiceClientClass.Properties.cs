@@ -66,7 +66,7 @@ namespace WebServiceClient
                     // The mapping receives the library URL so the resulting code can refer to it.
                     // The empty last argument means no operation name is passed, unlike the
                     // property and file methods.
-                    returnValue = (int)objHRUtils.JGetMappingHROnFailure(returnValue, str_DoclibUrl, false, "");
+                    returnValue = objHRUtils.JGetMappingHROnFailure(returnValue, str_DoclibUrl, false, "");
                 }
                 else
                 {
@@ -289,7 +289,7 @@ namespace WebServiceClient
                     NativeMethods.JRFMS_WriteClientLog(strLogStringUser, "%s%p", "JWSS_CreatePropertiesInTheDocLib method failed with HRESULT : 0x", returnValue);
                     // "InsightManageLists" names the operation for the error mapping. Property
                     // creation shares this with its exception paths below.
-                    returnValue = (int)objHRUtils.JGetMappingHROnFailure(returnValue, str_docLibUrl, false, "InsightManageLists");
+                    returnValue = objHRUtils.JGetMappingHROnFailure(returnValue, str_docLibUrl, false, "InsightManageLists");
                 }
                 else
                 {
@@ -351,7 +351,7 @@ namespace WebServiceClient
                 if (objHRUtils.IsHRFailed(returnValue))
                 {
                     NativeMethods.JRFMS_WriteClientLog(strLogStringUser, "%s%p", "JWSS_GetSiteUrlFormInputUrl method failed with HRESULT : 0x", returnValue);
-                    returnValue = (int)objHRUtils.JGetMappingHROnFailure(returnValue, str_Url, false, "");
+                    returnValue = objHRUtils.JGetMappingHROnFailure(returnValue, str_Url, false, "");
                 }
             }
             catch (SoapException webServiceException)
@@ -534,7 +534,7 @@ namespace WebServiceClient
                     // The query text is logged only on failure. Successful queries leave no trace,
                     // which keeps frequent searches out of the log.
                     NativeMethods.JRFMS_WriteClientLog(strLogStringUser, "%s%s", "JWSS_QueryDavServer method failed for QueryString : 0x", strQuery);
-                    returnValue = (int)objHRUtils.JGetMappingHROnFailure(returnValue, strDocLibURL, false, "");
+                    returnValue = objHRUtils.JGetMappingHROnFailure(returnValue, strDocLibURL, false, "");
                 }
             }
             catch (SoapException webServiceException)
@@ -692,7 +692,7 @@ namespace WebServiceClient
                 if (objHRUtils.IsHRFailed(returnValue))
                 {
                     NativeMethods.JRFMS_WriteClientLog(strLogStringUser, "%s%p", "JWSS_DoPropertySync method failed with HRESULT : 0x", returnValue);
-                    returnValue = (int)objHRUtils.JGetMappingHROnFailure(returnValue, sFileURL, true, "InsightEditOperation");
+                    returnValue = objHRUtils.JGetMappingHROnFailure(returnValue, sFileURL, true, "InsightEditOperation");
                 }
                 else
                 {
@@ -774,7 +774,7 @@ namespace WebServiceClient
                     NativeMethods.JRFMS_WriteClientLog(strLogStringUser, "%s%p", "JWSS_SetSEStatusForFiles method failed with HRESULT : 0x", returnValue);
                     // The true flag marks the URL as a file rather than a library, as in
                     // JDoPropertySync. "InsightEditOperation" names the operation.
-                    returnValue = (int)objHRUtils.JGetMappingHROnFailure(returnValue, sFileURL, true, "InsightEditOperation");
+                    returnValue = objHRUtils.JGetMappingHROnFailure(returnValue, sFileURL, true, "InsightEditOperation");
                 }
                 else
                 {
@@ -833,7 +833,7 @@ namespace WebServiceClient
                 if (objHRUtils.IsHRFailed(returnValue))
                 {
                     NativeMethods.JRFMS_WriteClientLog(strLogStringUser, "%s%p", "JGetPropertiesInformation method failed with HRESULT : 0x", returnValue);
-                    returnValue = (int)objHRUtils.JGetMappingHROnFailure(returnValue, str_Url, false, "");
+                    returnValue = objHRUtils.JGetMappingHROnFailure(returnValue, str_Url, false, "");
                 }
                 else
                 {
@@ -893,7 +893,7 @@ namespace WebServiceClient
                 if (objHRUtils.IsHRFailed(returnValue))
                 {
                     NativeMethods.JRFMS_WriteClientLog(strLogStringUser, "%s%p", "JGetDocumentLibraryPathFromUrl method failed with HRESULT : 0x", returnValue);
-                    returnValue = (int)objHRUtils.JGetMappingHROnFailure(returnValue, str_Url, false, "");
+                    returnValue = objHRUtils.JGetMappingHROnFailure(returnValue, str_Url, false, "");
                 }
                 else
                 {
@@ -959,7 +959,7 @@ namespace WebServiceClient
                 if (objHRUtils.IsHRFailed(returnValue))
                 {
                     NativeMethods.JRFMS_WriteClientLog(strLogStringUser, "%s%p", "JWSS_CreateEmptyFile method failed with HRESULT : 0x", returnValue);
-                    returnValue = (int)objHRUtils.JGetMappingHROnFailure(returnValue, sFileURL, false, "InsightAddOperation");
+                    returnValue = objHRUtils.JGetMappingHROnFailure(returnValue, sFileURL, false, "InsightAddOperation");
                 }
                 else
                 {
@@ -981,7 +981,7 @@ namespace WebServiceClient
                     // check for file too large
                     if (response.StatusCode == HttpStatusCode.RequestEntityTooLarge)
                     {
-                        returnValue = (int) objHRUtils.JGetUploadLimitExceededErrorCode();
+                        returnValue = objHRUtils.JGetUploadLimitExceededErrorCode();
                         bUploadLimitExceeded = true;
                     }
 
@@ -995,7 +995,7 @@ namespace WebServiceClient
                 {
                     // For any other web error, the WebException is passed in the dedicated slot
                     // with a null general exception, so the mapping can read its details.
-                    returnValue = objHRUtils.JGetHRForException((Exception)null, sFileURL, false, webException, "InsightAddOperation");
+                    returnValue = objHRUtils.JGetHRForException(null, sFileURL, false, webException, "InsightAddOperation");
                 }
             }
             catch (SoapException webServiceException)
