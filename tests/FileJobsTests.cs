@@ -4,7 +4,8 @@ using Xunit;
 
 namespace WebServiceClient.Tests
 {
-    // Jobs 1 to 4 through WebServiceClientClass against the stand-in server.
+    // Check-out and check-in, moves, download and upload, new files and folders, through
+    // WebServiceClientClass against the stand-in server.
     public class FileJobsTests : IClassFixture<StandIn>
     {
         const int E_FILE_EXISTS = unchecked((int)0x80070050);

@@ -6,7 +6,8 @@ using Xunit;
 
 namespace WebServiceClient.Tests
 {
-    // Jobs 5 to 9 through WebServiceClientClass against the stand-in server.
+    // Delete and recycle, sites and libraries, columns and properties, rights and settings, search,
+    // through WebServiceClientClass against the stand-in server.
     public class ListJobsTests : IClassFixture<StandIn>
     {
         const int E_SHARING_VIOLATION = unchecked((int)0x80070020);

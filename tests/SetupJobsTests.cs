@@ -5,7 +5,8 @@ using Xunit;
 
 namespace WebServiceClient.Tests
 {
-    // Jobs 10 to 13 through WebServiceClientClass against the stand-in server.
+    // Site setup, versions, content databases and credentials, the search service, through
+    // WebServiceClientClass against the stand-in server.
     public class SetupJobsTests : IClassFixture<StandIn>
     {
         const string App = "Search Service Application";

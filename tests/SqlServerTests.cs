@@ -4,7 +4,7 @@ using Xunit;
 
 namespace WebServiceClient.Tests
 {
-    // Jobs 14 and 15: SQL Server can't run here, so these cover what runs before the server.
+    // Full-text indexing on SQL Server: the server can't run here, so these cover what runs before it.
     public class SqlServerTests
     {
         const int E_NOTINSTALLED = -2147220716;

@@ -1,5 +1,5 @@
-// Part of the stand-in server (see Program.cs): the web methods of jobs 5 to 9 (delete and
-// recycle, sites and libraries, columns and properties, rights and settings, search).
+// Part of the stand-in server (see Program.cs): the web methods for delete and recycle, sites and
+// libraries, columns and properties, rights and settings, and search.
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -1,5 +1,5 @@
-// Part of the stand-in server (see Program.cs): the web methods of jobs 10 to 13 (set up a site,
-// versions, content databases and credentials, the search service).
+// Part of the stand-in server (see Program.cs): the web methods to set up a site, versions,
+// content databases and credentials, and the search service.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
