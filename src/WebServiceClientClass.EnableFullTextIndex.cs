@@ -201,29 +201,30 @@ namespace WebServiceClient
                     if (finfo.Exists)
                     {
                         String strSqlStatement = "";
-                        StreamReader reader = null;
 
                         // This is a simple batch splitter. A line counts as a separator only when
                         // it is exactly "go" in any case; surrounding spaces or text on that line
                         // keep it inside the batch. The reader is closed once the loop ends, or when
                         // a batch fails.
-                        using (reader = finfo.OpenText())
-                        while (reader.EndOfStream != true)
+                        using (StreamReader reader = finfo.OpenText())
                         {
-                            String strLine = reader.ReadLine();
-
-                            if (strLine.Equals("go", System.StringComparison.OrdinalIgnoreCase))
+                            while (reader.EndOfStream != true)
                             {
-                                cmdSql.CommandType = CommandType.Text;
-                                cmdSql.CommandText = strSqlStatement;
+                                String strLine = reader.ReadLine();
 
-                                InsightExecuteNonQuery(ref cmdSql, 0);
-                                strSqlStatement = "";
-                            }
-                            else
-                            {
-                                // The lines of a batch are joined with line breaks.
-                                strSqlStatement = strSqlStatement + (strSqlStatement.Length == 0 ? "" : "\r\n") + strLine;
+                                if (strLine.Equals("go", System.StringComparison.OrdinalIgnoreCase))
+                                {
+                                    cmdSql.CommandType = CommandType.Text;
+                                    cmdSql.CommandText = strSqlStatement;
+
+                                    InsightExecuteNonQuery(ref cmdSql, 0);
+                                    strSqlStatement = "";
+                                }
+                                else
+                                {
+                                    // The lines of a batch are joined with line breaks.
+                                    strSqlStatement = strSqlStatement + (strSqlStatement.Length == 0 ? "" : "\r\n") + strLine;
+                                }
                             }
                         }
 

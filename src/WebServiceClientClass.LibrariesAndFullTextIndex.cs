@@ -665,20 +665,19 @@ namespace WebServiceClient
         {
             try
             {
-
-            using (SqlDataReader datareader = cmd.ExecuteReader())
-            {
-            strResult = "";
-            while (datareader.Read())
-            {
-                SqlString sqlstr = datareader.GetSqlString(0);
-                strResult = strResult + sqlstr.ToString();
-                strResult = strResult.Replace(@"\r", "");
-                strResult = strResult.Replace(@"\n", "");
-            }
-            datareader.Dispose();
-            datareader.Close();
-            }
+                using (SqlDataReader datareader = cmd.ExecuteReader())
+                {
+                    strResult = "";
+                    while (datareader.Read())
+                    {
+                        SqlString sqlstr = datareader.GetSqlString(0);
+                        strResult = strResult + sqlstr.ToString();
+                        strResult = strResult.Replace(@"\r", "");
+                        strResult = strResult.Replace(@"\n", "");
+                    }
+                    datareader.Dispose();
+                    datareader.Close();
+                }
             }
             catch (SqlException ex)
             {
@@ -701,20 +700,20 @@ namespace WebServiceClient
             {
                 using (SqlDataReader datareader = cmd.ExecuteReader())
                 {
-                strResult = "";
-                do
-                {
-                    while (datareader.Read())
+                    strResult = "";
+                    do
                     {
-                        string strColumnName = datareader.GetName(0);
-                        if (string.Equals(strColumnName, "parameter_name", StringComparison.OrdinalIgnoreCase))
+                        while (datareader.Read())
                         {
-                            nNumberOfParameters = nNumberOfParameters + 1;
+                            string strColumnName = datareader.GetName(0);
+                            if (string.Equals(strColumnName, "parameter_name", StringComparison.OrdinalIgnoreCase))
+                            {
+                                nNumberOfParameters = nNumberOfParameters + 1;
+                            }
                         }
-                    }
-                } while (datareader.NextResult() && nNumberOfParameters == 0);
-                datareader.Dispose();
-                datareader.Close();
+                    } while (datareader.NextResult() && nNumberOfParameters == 0);
+                    datareader.Dispose();
+                    datareader.Close();
                 }
             }
             catch (SqlException ex)
@@ -744,24 +743,25 @@ namespace WebServiceClient
             if (scriptFile.Exists)
             {
                 string scriptString = "";
-                StreamReader reader = null;
                 // The reader is closed once the loop ends, or when a batch fails.
-                using (reader = scriptFile.OpenText())
-                while (!reader.EndOfStream)
+                using (StreamReader reader = scriptFile.OpenText())
                 {
-                    string line = reader.ReadLine();
-                    if (line.Equals("go", StringComparison.OrdinalIgnoreCase))
+                    while (!reader.EndOfStream)
                     {
-                        cmd.CommandType = CommandType.Text;
-                        cmd.CommandText = scriptString;
-                        InsightExecuteNonQuery(ref cmd, nSkipException);
-                        scriptString = "";
-                    }
-                    else
-                    {
-                        scriptString += (scriptString.Length == 0 ? "" : "\r\n") + line;
-                    }
+                        string line = reader.ReadLine();
+                        if (line.Equals("go", StringComparison.OrdinalIgnoreCase))
+                        {
+                            cmd.CommandType = CommandType.Text;
+                            cmd.CommandText = scriptString;
+                            InsightExecuteNonQuery(ref cmd, nSkipException);
+                            scriptString = "";
+                        }
+                        else
+                        {
+                            scriptString += (scriptString.Length == 0 ? "" : "\r\n") + line;
+                        }
 
+                    }
                 }
 
                 if (0 != scriptString.Length)

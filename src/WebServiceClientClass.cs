@@ -545,13 +545,11 @@ namespace WebServiceClient
                                     if (m == -1)
                                     {
                                         int n;
-                                        int http = 0;
                                         n = OutputLine.IndexOf("http://", 0);
 
                                         if (n == -1)
                                         {
                                             n = OutputLine.IndexOf("https://", 0);
-                                            http = 1;
                                         }
 
                                         int po = OutputLine.IndexOf(".aspx", 0);
