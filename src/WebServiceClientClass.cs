@@ -498,9 +498,9 @@ namespace WebServiceClient
                 // returns 0.
                 if (File.Exists(OldFilename))
                 {
-                    int i=OldFilename.IndexOf("SolidEdgeInsight_custom_ows.js");
+                    int nFileNameIndex=OldFilename.IndexOf("SolidEdgeInsight_custom_ows.js");
 
-                    if (i != -1)
+                    if (nFileNameIndex != -1)
                     {
                         // The backup sits next to the original and is overwritten on every run, so
                         // only the state before the latest rewrite is kept.
@@ -515,50 +515,50 @@ namespace WebServiceClient
                         // exception while reading leaves the original file intact. Both files are
                         // closed on every path, and the writer's lines are flushed before the copy.
                         using (StreamWriter sw = File.CreateText(newFilename))
-                        using (StreamReader F = new StreamReader(OldFilename))
+                        using (StreamReader sr = new StreamReader(OldFilename))
                         {
                             string OutputLine;
 
                             do
                             {
-                                OutputLine = F.ReadLine();
+                                OutputLine = sr.ReadLine();
                                 if (OutputLine == null)
                                     break;
                                 // 'null' is only returned at end of stream
 
-                                int j = OutputLine.IndexOf("var");
-                                int k = OutputLine.IndexOf("L_Path_to_SEWebPartPage_Text");
-                                int l = OutputLine.IndexOf("=");
+                                int nVarIndex = OutputLine.IndexOf("var");
+                                int nPathVariableIndex = OutputLine.IndexOf("L_Path_to_SEWebPartPage_Text");
+                                int nEqualsIndex = OutputLine.IndexOf("=");
 
                                 // Only a line that contains "var", the
                                 // L_Path_to_SEWebPartPage_Text name and an "=" is rewritten; every
                                 // other line is copied through unchanged. The three tests do not
                                 // check their order, so any line holding all three substrings
                                 // qualifies.
-                                if (j != -1 && k != -1 && l != -1)
+                                if (nVarIndex != -1 && nPathVariableIndex != -1 && nEqualsIndex != -1)
                                 {
                                     // The "<WEB PART PAGE URL>" placeholder is present only if no
                                     // URL has been written yet. Otherwise the URL written by an
                                     // earlier run is cut out and replaced, so running this again
                                     // updates the entry instead of failing.
-                                    int m = OutputLine.IndexOf("<WEB PART PAGE URL>");
-                                    if (m == -1)
+                                    int nPlaceholderIndex = OutputLine.IndexOf("<WEB PART PAGE URL>");
+                                    if (nPlaceholderIndex == -1)
                                     {
-                                        int n;
-                                        n = OutputLine.IndexOf("http://", 0);
+                                        int nUrlIndex;
+                                        nUrlIndex = OutputLine.IndexOf("http://", 0);
 
-                                        if (n == -1)
+                                        if (nUrlIndex == -1)
                                         {
-                                            n = OutputLine.IndexOf("https://", 0);
+                                            nUrlIndex = OutputLine.IndexOf("https://", 0);
                                         }
 
-                                        int po = OutputLine.IndexOf(".aspx", 0);
+                                        int nAspxIndex = OutputLine.IndexOf(".aspx", 0);
 
                                         // A line that holds no page URL, such as one that only
                                         // reads the variable, is copied through unchanged.
-                                        if (n != -1 && po > n)
+                                        if (nUrlIndex != -1 && nAspxIndex > nUrlIndex)
                                         {
-                                            string toReplace = OutputLine.Substring(n, (po - n + 5)); // we add 5 for ".aspx"
+                                            string toReplace = OutputLine.Substring(nUrlIndex, (nAspxIndex - nUrlIndex + 5)); // we add 5 for ".aspx"
 
                                             // Replace swaps every occurrence of the old URL text on
                                             // this line, not just the first.
