@@ -18,15 +18,13 @@ namespace WebServiceClient
         /// </summary>
         public int JRemoveOrRestoreFullTextIndex(string strServerName, string strDBName, out string str_errorMsg, int dwServerType, int nFTSOperation)
         {
-            InsightUtils.HRUtils hRUtils = new InsightUtils.HRUtils();
+            HRUtils hrUtils = new HRUtils();
             int hr = 0;
-            string strUserName = this.JGetUserLogOnName();
-            string err = "";
+            string strUserName = JGetUserLogOnName();
             NativeMethods.JRFMS_StartClientLog("JRemoveOrRestoreFullTextIndex", strUserName);
             str_errorMsg = "";
             SqlConnection sqlConnection = new SqlConnection();
             SqlCommand cmd = new SqlCommand();
-            SqlCommand sqlCommand = new SqlCommand();
             try
             {
                 NativeMethods.JRFMS_WriteClientLog(strUserName, "%s", "Opening SQL Connection.");
@@ -44,18 +42,16 @@ namespace WebServiceClient
                 sqlConnection.ConnectionString = connectionStringBuilder.ConnectionString;
                 sqlConnection.Open();
                 cmd.Connection = sqlConnection;
-                sqlCommand.Connection = sqlConnection;
                 // CommandTimeout is in seconds, so 500000 is roughly 5.8 days, which in effect
                 // lets long schema changes on large tables run to completion.
                 cmd.CommandTimeout = 500000;
-                sqlCommand.CommandTimeout = 500000;
                 cmd.CommandType = CommandType.Text;
                 cmd.Parameters.Clear();
                 // The catalog and column are dropped first on both branches. On restore this
                 // leaves a clean state before the column is added again, and on remove it is the
                 // main teardown, so it has to run before the view and procedure rewrites.
-                this.DropFullTextIndexCatalogAndColumn(ref cmd, strDBName);
-                if (nFTSOperation == WebServiceClientClass.FTS_RESTORE)
+                DropFullTextIndexCatalogAndColumn(ref cmd, strDBName);
+                if (nFTSOperation == FTS_RESTORE)
                 {
                     // The number passed with each statement looks like a SQL Server error number
                     // that InsightExecuteNonQuery receives alongside the text. 2705 is the
@@ -65,29 +61,29 @@ namespace WebServiceClient
                     // These five ALTER TABLE statements have no dependencies on each other, so
                     // their order does not matter, but each one takes a schema lock on a table the
                     // server uses heavily.
-                    this.InsightExecuteNonQuery(ref cmd, 2705);
+                    InsightExecuteNonQuery(ref cmd, 2705);
                     cmd.CommandText = "ALTER TABLE ALLLISTS ADD INSIGHT_FULLTEXTUNIQUENUMBER INT";
-                    this.InsightExecuteNonQuery(ref cmd, 2705);
+                    InsightExecuteNonQuery(ref cmd, 2705);
                     cmd.CommandText = "ALTER TABLE ALLUSERDATA ADD INSIGHT_FULLTEXTUNIQUENUMBER INT";
-                    this.InsightExecuteNonQuery(ref cmd, 2705);
+                    InsightExecuteNonQuery(ref cmd, 2705);
                     cmd.CommandText = "ALTER TABLE USERINFO ADD INSIGHT_FULLTEXTUNIQUENUMBER INT";
-                    this.InsightExecuteNonQuery(ref cmd, 2705);
+                    InsightExecuteNonQuery(ref cmd, 2705);
                     cmd.CommandText = "ALTER TABLE ALLDOCSTREAMS ADD INSIGHT_FULLTEXTUNIQUENUMBER INT";
-                    this.InsightExecuteNonQuery(ref cmd, 2705);
+                    InsightExecuteNonQuery(ref cmd, 2705);
                 }
-                else if (nFTSOperation == WebServiceClientClass.FTS_REMOVE)
+                else if (nFTSOperation == FTS_REMOVE)
                 {
                     string script = "";
                     // 4924 is passed with this drop. It appears to be the error raised when the
                     // column does not exist, so a remove can be repeated without failing here.
                     cmd.CommandText = "Alter Table AllDocStreams DROP column Extension";
-                    this.InsightExecuteNonQuery(ref cmd, 4924);
-                    if (dwServerType == WebServiceClientClass.SERVERTYPE_SHAREPOINT2010)
+                    InsightExecuteNonQuery(ref cmd, 4924);
+                    if (dwServerType == SERVERTYPE_SHAREPOINT2010)
                     {
                         // This table is dropped only for the 2010 server type. 3701 is passed so
                         // that a missing table is tolerated.
                         cmd.CommandText = "DROP TABLE dbo.InsightExtension";
-                        this.InsightExecuteNonQuery(ref cmd, 3701);
+                        InsightExecuteNonQuery(ref cmd, 3701);
                     }
                     NativeMethods.JRFMS_WriteClientLog(strUserName, "%s", "Start Updating views");
                     // sp_helptext returns the stored definition of the view, and
@@ -100,44 +96,44 @@ namespace WebServiceClient
                     // script is passed by ref and reused for each view, so InsightExecuteReader
                     // has to replace its contents rather than add to them. Otherwise the next
                     // ALTER would carry the previous view's text along with it.
-                    this.InsightExecuteReader(ref cmd, 0, ref script);
+                    InsightExecuteReader(ref cmd, 0, ref script);
                     script = script.Replace("CREATE VIEW", "ALTER VIEW");
                     cmd.CommandText = script;
                     // Passing 0 means no error number is expected here, so any failure during the
                     // rewrite goes to the catch blocks below and stops the remaining steps.
-                    this.InsightExecuteNonQuery(ref cmd, 0);
+                    InsightExecuteNonQuery(ref cmd, 0);
                     cmd.CommandText = "Exec sp_helptext 'Lists'";
-                    this.InsightExecuteReader(ref cmd, 0, ref script);
+                    InsightExecuteReader(ref cmd, 0, ref script);
                     script = script.Replace("CREATE VIEW", "ALTER VIEW");
                     cmd.CommandText = script;
-                    this.InsightExecuteNonQuery(ref cmd, 0);
+                    InsightExecuteNonQuery(ref cmd, 0);
                     cmd.CommandText = "Exec sp_helptext 'UserData'";
-                    this.InsightExecuteReader(ref cmd, 0, ref script);
+                    InsightExecuteReader(ref cmd, 0, ref script);
                     script = script.Replace("CREATE VIEW", "ALTER VIEW");
                     cmd.CommandText = script;
-                    this.InsightExecuteNonQuery(ref cmd, 0);
+                    InsightExecuteNonQuery(ref cmd, 0);
                     // The 2010 server type refreshes table-valued functions in place of the
                     // DocStreams view. Other server types rewrite the DocStreams view the same way
                     // as the views above.
-                    if (dwServerType == WebServiceClientClass.SERVERTYPE_SHAREPOINT2010)
+                    if (dwServerType == SERVERTYPE_SHAREPOINT2010)
                     {
                         UpdateTVFs(ref cmd);
                     }
                     else
                     {
                         cmd.CommandText = "Exec sp_helptext 'DocStreams'";
-                        this.InsightExecuteReader(ref cmd, 0, ref script);
+                        InsightExecuteReader(ref cmd, 0, ref script);
                         script = script.Replace("CREATE VIEW", "ALTER VIEW");
                         cmd.CommandText = script;
-                        this.InsightExecuteNonQuery(ref cmd, 0);
+                        InsightExecuteNonQuery(ref cmd, 0);
                     }
                     NativeMethods.JRFMS_WriteClientLog(strUserName, "%s", "Updating views completed");
-                    if (dwServerType == WebServiceClientClass.SERVERTYPE_SHAREPOINT2010)
+                    if (dwServerType == SERVERTYPE_SHAREPOINT2010)
                     {
                         // From this point each script runs only when the previous one returned 0.
                         // The first failure stops the chain, and its code becomes the method's
                         // result with str_errorMsg left empty.
-                        hr = this.ExecuteScriptFilesForSharepoint("Original_StoredProc_GetLinkInfoSingleDoc.sql", cmd, 0);
+                        hr = ExecuteScriptFilesForSharepoint("Original_StoredProc_GetLinkInfoSingleDoc.sql", cmd, 0);
                         if (hr == 0)
                         {
                             // sp_help on the procedure is used to count its parameters, and that
@@ -146,18 +142,18 @@ namespace WebServiceClient
                             // count, including a failed lookup, selects the _Search variants.
                             cmd.CommandText = "Exec sp_help 'proc_AppendSiteQuota'";
                             NativeMethods.JRFMS_WriteClientLog(strUserName, "%s", "Calling the GetStoredProcNumberOfParameters method");
-                            int storedProcNumberOfParameters = this.GetStoredProcNumberOfParameters(ref cmd, 0, ref script);
+                            int storedProcNumberOfParameters = GetStoredProcNumberOfParameters(ref cmd, 0, ref script);
                             NativeMethods.JRFMS_WriteClientLog(strUserName, "%s", "The GetStoredProcNumberOfParameters method SUCCEEDED");
                             if (storedProcNumberOfParameters == 3)
                             {
                                 NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%d", "Number of parameters returned by GetStoredProcNumberOfParameters method : ", storedProcNumberOfParameters);
                                 NativeMethods.JRFMS_WriteClientLog(strUserName, "%s", "Calling the ExecuteScriptFilesForSharepoint method for Original_StoredProc_AddDocument.sql");
-                                hr = this.ExecuteScriptFilesForSharepoint("Original_StoredProc_AddDocument.sql", cmd, 0);
+                                hr = ExecuteScriptFilesForSharepoint("Original_StoredProc_AddDocument.sql", cmd, 0);
                                 if (hr == 0)
                                 {
                                     NativeMethods.JRFMS_WriteClientLog(strUserName, "%s", "The ExecuteScriptFilesForSharepoint method for Original_StoredProc_AddDocument.sql SUCCEEDED");
                                     NativeMethods.JRFMS_WriteClientLog(strUserName, "%s", "Calling the ExecuteScriptFilesForSharepoint method for Original_StoredProc_CloneDoc.sql");
-                                    hr = this.ExecuteScriptFilesForSharepoint("Original_StoredProc_CloneDoc.sql", cmd, 0);
+                                    hr = ExecuteScriptFilesForSharepoint("Original_StoredProc_CloneDoc.sql", cmd, 0);
                                     if (hr == 0)
                                     {
                                         NativeMethods.JRFMS_WriteClientLog(strUserName, "%s", "The ExecuteScriptFilesForSharepoint method for Original_StoredProc_CloneDoc.sql SUCCEEDED");
@@ -168,12 +164,12 @@ namespace WebServiceClient
                             {
                                 NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%d", "Number of parameters returned by GetStoredProcNumberOfParameters method : ", storedProcNumberOfParameters);
                                 NativeMethods.JRFMS_WriteClientLog(strUserName, "%s", "Calling the ExecuteScriptFilesForSharepoint method for Original_StoredProc_AddDocument_Search.sql");
-                                hr = this.ExecuteScriptFilesForSharepoint("Original_StoredProc_AddDocument_Search.sql", cmd, 0);
+                                hr = ExecuteScriptFilesForSharepoint("Original_StoredProc_AddDocument_Search.sql", cmd, 0);
                                 if (hr == 0)
                                 {
                                     NativeMethods.JRFMS_WriteClientLog(strUserName, "%s", "The ExecuteScriptFilesForSharepoint method for Original_StoredProc_AddDocument_Search.sql SUCCEEDED");
                                     NativeMethods.JRFMS_WriteClientLog(strUserName, "%s", "Calling the ExecuteScriptFilesForSharepoint method for Original_StoredProc_CloneDoc_Search.sql");
-                                    hr = this.ExecuteScriptFilesForSharepoint("Original_StoredProc_CloneDoc_Search.sql", cmd, 0);
+                                    hr = ExecuteScriptFilesForSharepoint("Original_StoredProc_CloneDoc_Search.sql", cmd, 0);
                                     if (hr == 0)
                                     {
                                         NativeMethods.JRFMS_WriteClientLog(strUserName, "%s", "The ExecuteScriptFilesForSharepoint method for Original_StoredProc_CloneDoc_Search.sql SUCCEEDED");
@@ -186,10 +182,10 @@ namespace WebServiceClient
                     {
                         // Server types other than 2010 always get the plain AddDocument and
                         // CloneDoc scripts, without the link-info script or the parameter check.
-                        hr = this.ExecuteScriptFilesForSharepoint("Original_StoredProc_AddDocument.sql", cmd, 0);
+                        hr = ExecuteScriptFilesForSharepoint("Original_StoredProc_AddDocument.sql", cmd, 0);
                         if (hr == 0)
                         {
-                            hr = this.ExecuteScriptFilesForSharepoint("Original_StoredProc_CloneDoc.sql", cmd, 0);
+                            hr = ExecuteScriptFilesForSharepoint("Original_StoredProc_CloneDoc.sql", cmd, 0);
                         }
                     }
                 }
@@ -197,24 +193,20 @@ namespace WebServiceClient
             catch (SqlException ex)
             {
                 NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%s", "SqlException occurred -", ex.Message);
-                hr = hRUtils.JGetHRForException(ex, err, false, null, "InsightManageLists");
+                hr = hrUtils.JGetHRForException(ex, "", false, null, "InsightManageLists");
                 str_errorMsg = ex.Message;
             }
-            catch (Exception ex2)
+            catch (Exception ex)
             {
-                NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%s", "Unknown Exception occurred - ", ex2.Message);
-                hr = hRUtils.JGetHRForException(ex2, err, false, null, "InsightManageLists");
-                str_errorMsg = ex2.Message;
+                NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%s", "Unknown Exception occurred - ", ex.Message);
+                hr = hrUtils.JGetHRForException(ex, "", false, null, "InsightManageLists");
+                str_errorMsg = ex.Message;
             }
             finally
             {
                 if (cmd != null)
                 {
                     cmd.Dispose();
-                }
-                if (sqlCommand != null)
-                {
-                    sqlCommand.Dispose();
                 }
                 if (sqlConnection != null)
                 {
@@ -237,9 +229,9 @@ namespace WebServiceClient
         /// </summary>
         public int JAddFileTypesToServer(string strServerURL, string strServiceAppName)
         {
-            InsightUtils.HRUtils hRUtils = new InsightUtils.HRUtils();
-            int num = 0;
-            string strUserName = this.JGetUserLogOnName();
+            HRUtils hrUtils = new HRUtils();
+            int hr = 0;
+            string strUserName = JGetUserLogOnName();
             NativeMethods.JRFMS_StartClientLog("JAddFileTypesToServer", strUserName);
             try
             {
@@ -251,13 +243,13 @@ namespace WebServiceClient
                 }
                 // The proxy endpoint is changed before every call, so this one client instance can
                 // talk to a different server each time it is used.
-                this.SetWebServicePath(strServerURL);
+                SetWebServicePath(strServerURL);
                 NativeMethods.JRFMS_WriteClientLog(strUserName, "%s", "Calling the web service method JWSS_AddFileTypesToServer");
-                num = this.m_InsightWS.JWSS_AddFileTypesToServer(strServerURL, strServiceAppName);
-                if (hRUtils.IsHRFailed(num))
+                hr = m_InsightWS.JWSS_AddFileTypesToServer(strServerURL, strServiceAppName);
+                if (hrUtils.IsHRFailed(hr))
                 {
-                    NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%p", "JWSS_AddFileTypesToServer method failed with HRESULT : 0x", num);
-                    num = hRUtils.JGetMappingHROnFailure(num, strServerURL, false, "AddFileTypesToServer");
+                    NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%p", "JWSS_AddFileTypesToServer method failed with HRESULT : 0x", hr);
+                    hr = hrUtils.JGetMappingHROnFailure(hr, strServerURL, false, "AddFileTypesToServer");
                 }
                 else
                 {
@@ -267,23 +259,23 @@ namespace WebServiceClient
             catch (SoapException ex)
             {
                 NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%s%s%s", "SoapException occurred with the message : ", ex.Message, "\r\nStack Trace : ", ex.StackTrace);
-                num = hRUtils.JGetHRForException(ex, strServerURL, false, null, "AddFileTypesToServer");
+                hr = hrUtils.JGetHRForException(ex, strServerURL, false, null, "AddFileTypesToServer");
             }
-            catch (Exception ex2)
+            catch (Exception ex)
             {
-                NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%s%s%s", "Exception occurred with the message : ", ex2.Message, "\r\nStack Trace : ", ex2.StackTrace);
-                num = hRUtils.JGetHRForException(ex2, strServerURL, false, null, "AddFileTypesToServer");
+                NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%s%s%s", "Exception occurred with the message : ", ex.Message, "\r\nStack Trace : ", ex.StackTrace);
+                hr = hrUtils.JGetHRForException(ex, strServerURL, false, null, "AddFileTypesToServer");
             }
-            NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%p", "Exiting out with hr = 0x", num);
+            NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%p", "Exiting out with hr = 0x", hr);
             NativeMethods.JRFMS_EndClientLog("JAddFileTypesToServer", strUserName);
-            return num;
+            return hr;
         }
 
         public int JAddMeataDataPropertiesToServer(string strServerURL, string strServiceAppName)
         {
-            InsightUtils.HRUtils hRUtils = new InsightUtils.HRUtils();
-            int num = 0;
-            string strUserName = this.JGetUserLogOnName();
+            HRUtils hrUtils = new HRUtils();
+            int hr = 0;
+            string strUserName = JGetUserLogOnName();
             NativeMethods.JRFMS_StartClientLog("JAddMeataDataPropertiesToServer", strUserName);
             try
             {
@@ -291,13 +283,13 @@ namespace WebServiceClient
                 {
                     throw new ArgumentNullException("strServerURL");
                 }
-                this.SetWebServicePath(strServerURL);
+                SetWebServicePath(strServerURL);
                 NativeMethods.JRFMS_WriteClientLog(strUserName, "%s", "Calling the web service method JWSS_AddMeataDataPropertiesToServer");
-                num = this.m_InsightWS.JWSS_AddMeataDataPropertiesToServer(strServerURL, strServiceAppName);
-                if (hRUtils.IsHRFailed(num))
+                hr = m_InsightWS.JWSS_AddMeataDataPropertiesToServer(strServerURL, strServiceAppName);
+                if (hrUtils.IsHRFailed(hr))
                 {
-                    NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%p", "JWSS_AddMeataDataPropertiesToServer method failed with HRESULT : 0x", num);
-                    num = hRUtils.JGetMappingHROnFailure(num, strServerURL, false, "AddMetadataPropertiesToServer");
+                    NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%p", "JWSS_AddMeataDataPropertiesToServer method failed with HRESULT : 0x", hr);
+                    hr = hrUtils.JGetMappingHROnFailure(hr, strServerURL, false, "AddMetadataPropertiesToServer");
                 }
                 else
                 {
@@ -307,16 +299,16 @@ namespace WebServiceClient
             catch (SoapException ex)
             {
                 NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%s%s%s", "SoapException occurred with the message : ", ex.Message, "\r\nStack Trace : ", ex.StackTrace);
-                num = hRUtils.JGetHRForException(ex, strServerURL, false, null, "AddMetadataPropertiesToServer");
+                hr = hrUtils.JGetHRForException(ex, strServerURL, false, null, "AddMetadataPropertiesToServer");
             }
-            catch (Exception ex2)
+            catch (Exception ex)
             {
-                NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%s%s%s", "Exception occurred with the message : ", ex2.Message, "\r\nStack Trace : ", ex2.StackTrace);
-                num = hRUtils.JGetHRForException(ex2, strServerURL, false, null, "AddMetadataPropertiesToServer");
+                NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%s%s%s", "Exception occurred with the message : ", ex.Message, "\r\nStack Trace : ", ex.StackTrace);
+                hr = hrUtils.JGetHRForException(ex, strServerURL, false, null, "AddMetadataPropertiesToServer");
             }
-            NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%p", "Exiting out with hr = 0x", num);
+            NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%p", "Exiting out with hr = 0x", hr);
             NativeMethods.JRFMS_EndClientLog("JAddMeataDataPropertiesToServer", strUserName);
-            return num;
+            return hr;
         }
 
         /// <summary>
@@ -327,9 +319,9 @@ namespace WebServiceClient
         /// </summary>
         public int JQueryUsingFullTextSQL(string strDocLibURL, string strQuery, ref object[] PropsFetchedArrayList, ref int iNoOfDocs)
         {
-            InsightUtils.HRUtils hRUtils = new InsightUtils.HRUtils();
-            int num = 0;
-            string strUserName = this.JGetUserLogOnName();
+            HRUtils hrUtils = new HRUtils();
+            int hr = 0;
+            string strUserName = JGetUserLogOnName();
             NativeMethods.JRFMS_StartClientLog("JQueryUsingFullTextSQL", strUserName);
             try
             {
@@ -337,12 +329,12 @@ namespace WebServiceClient
                 {
                     throw new ArgumentNullException("strDocLibURL");
                 }
-                this.SetWebServicePath(strDocLibURL);
+                SetWebServicePath(strDocLibURL);
                 NativeMethods.JRFMS_WriteClientLog(strUserName, "%s", "Calling the web service method JQueryUsingFullTextSQL");
                 // PropsFetchedArrayList and iNoOfDocs are filled in by the service. If an
                 // exception is thrown they keep whatever values the caller passed in.
-                num = this.m_InsightWS.JWSS_QueryUsingFulltextSQL(strQuery, ref PropsFetchedArrayList, ref iNoOfDocs, strDocLibURL);
-                if (hRUtils.IsHRFailed(num))
+                hr = m_InsightWS.JWSS_QueryUsingFulltextSQL(strQuery, ref PropsFetchedArrayList, ref iNoOfDocs, strDocLibURL);
+                if (hrUtils.IsHRFailed(hr))
                 {
                     NativeMethods.JRFMS_WriteClientLog(strUserName, "%s", "JQueryUsingFullTextSQL method failed.");
                 }
@@ -354,21 +346,21 @@ namespace WebServiceClient
             catch (WebException ex)
             {
                 NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%s%s%s", "WebException occurred with the message : ", ex.Message, "\r\nStack Trace : ", ex.StackTrace);
-                num = hRUtils.JGetHRForException(null, "", false, ex, "JQueryUsingFullTextSQL");
+                hr = hrUtils.JGetHRForException(null, "", false, ex, "JQueryUsingFullTextSQL");
             }
-            catch (SoapException ex2)
+            catch (SoapException ex)
             {
-                NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%s%s%s", "SoapException occurred with the message : ", ex2.Message, "\r\nStack Trace : ", ex2.StackTrace);
-                num = hRUtils.JGetHRForException(ex2, "", false, null, "JQueryUsingFullTextSQL");
+                NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%s%s%s", "SoapException occurred with the message : ", ex.Message, "\r\nStack Trace : ", ex.StackTrace);
+                hr = hrUtils.JGetHRForException(ex, "", false, null, "JQueryUsingFullTextSQL");
             }
-            catch (Exception ex3)
+            catch (Exception ex)
             {
-                NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%s%s%s", "Exception occurred with the message : ", ex3.Message, "\r\nStack Trace : ", ex3.StackTrace);
-                num = hRUtils.JGetHRForException(ex3, "", false, null, "JQueryUsingFullTextSQL");
+                NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%s%s%s", "Exception occurred with the message : ", ex.Message, "\r\nStack Trace : ", ex.StackTrace);
+                hr = hrUtils.JGetHRForException(ex, "", false, null, "JQueryUsingFullTextSQL");
             }
-            NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%p", "Exiting out from JQueryUsingFullTextSQL with hr = 0x", num);
+            NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%p", "Exiting out from JQueryUsingFullTextSQL with hr = 0x", hr);
             NativeMethods.JRFMS_EndClientLog("JQueryUsingFullTextSQL", strUserName);
-            return num;
+            return hr;
         }
 
         /// <summary>
@@ -377,9 +369,9 @@ namespace WebServiceClient
         /// </summary>
         public int JCheckCrawledProp(string strServerURL, string strServiceAppName, ref bool bIsCrawledPropExist)
         {
-            InsightUtils.HRUtils hRUtils = new InsightUtils.HRUtils();
-            int num = 0;
-            string strUserName = this.JGetUserLogOnName();
+            HRUtils hrUtils = new HRUtils();
+            int hr = 0;
+            string strUserName = JGetUserLogOnName();
             NativeMethods.JRFMS_StartClientLog("JCheckCrawledProp", strUserName);
             try
             {
@@ -387,13 +379,13 @@ namespace WebServiceClient
                 {
                     throw new ArgumentNullException("strServerURL");
                 }
-                this.SetWebServicePath(strServerURL);
+                SetWebServicePath(strServerURL);
                 NativeMethods.JRFMS_WriteClientLog(strUserName, "%s", "Calling the web service method JWSS_CheckCrawledProp");
-                num = this.m_InsightWS.JWSS_CheckCrawledProp(strServerURL, strServiceAppName, ref bIsCrawledPropExist);
-                if (hRUtils.IsHRFailed(num))
+                hr = m_InsightWS.JWSS_CheckCrawledProp(strServerURL, strServiceAppName, ref bIsCrawledPropExist);
+                if (hrUtils.IsHRFailed(hr))
                 {
-                    NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%p", "JWSS_CheckCrawledProp method failed with HRESULT : 0x", num);
-                    num = hRUtils.JGetMappingHROnFailure(num, strServerURL, false, "Check Crawled Property Exists");
+                    NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%p", "JWSS_CheckCrawledProp method failed with HRESULT : 0x", hr);
+                    hr = hrUtils.JGetMappingHROnFailure(hr, strServerURL, false, "Check Crawled Property Exists");
                 }
                 else
                 {
@@ -403,23 +395,23 @@ namespace WebServiceClient
             catch (SoapException ex)
             {
                 NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%s%s%s", "SoapException occurred with the message : ", ex.Message, "\r\nStack Trace : ", ex.StackTrace);
-                num = hRUtils.JGetHRForException(ex, strServerURL, false, null, "Check Crawled Property Exists");
+                hr = hrUtils.JGetHRForException(ex, strServerURL, false, null, "Check Crawled Property Exists");
             }
-            catch (Exception ex2)
+            catch (Exception ex)
             {
-                NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%s%s%s", "Exception occurred with the message : ", ex2.Message, "\r\nStack Trace : ", ex2.StackTrace);
-                num = hRUtils.JGetHRForException(ex2, strServerURL, false, null, "Check Crawled Property Exists");
+                NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%s%s%s", "Exception occurred with the message : ", ex.Message, "\r\nStack Trace : ", ex.StackTrace);
+                hr = hrUtils.JGetHRForException(ex, strServerURL, false, null, "Check Crawled Property Exists");
             }
-            NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%p", "Exiting out with hr = 0x", num);
+            NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%p", "Exiting out with hr = 0x", hr);
             NativeMethods.JRFMS_EndClientLog("JCheckCrawledProp", strUserName);
-            return num;
+            return hr;
         }
 
         public int JStartFullCrawl(string strServerURL, string strServiceAppName)
         {
-            InsightUtils.HRUtils hRUtils = new InsightUtils.HRUtils();
-            int num = 0;
-            string strUserName = this.JGetUserLogOnName();
+            HRUtils hrUtils = new HRUtils();
+            int hr = 0;
+            string strUserName = JGetUserLogOnName();
             NativeMethods.JRFMS_StartClientLog("JStartFullCrawl", strUserName);
             try
             {
@@ -427,13 +419,13 @@ namespace WebServiceClient
                 {
                     throw new ArgumentNullException("strServerURL");
                 }
-                this.SetWebServicePath(strServerURL);
+                SetWebServicePath(strServerURL);
                 NativeMethods.JRFMS_WriteClientLog(strUserName, "%s", "Calling the web service method JWSS_StartFullCrawl");
-                num = this.m_InsightWS.JWSS_StartFullCrawl(strServerURL, strServiceAppName);
-                if (hRUtils.IsHRFailed(num))
+                hr = m_InsightWS.JWSS_StartFullCrawl(strServerURL, strServiceAppName);
+                if (hrUtils.IsHRFailed(hr))
                 {
-                    NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%p", "JWSS_StartFullCrawl method failed with HRESULT : 0x", num);
-                    num = hRUtils.JGetMappingHROnFailure(num, strServerURL, false, "Start Full Crawl");
+                    NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%p", "JWSS_StartFullCrawl method failed with HRESULT : 0x", hr);
+                    hr = hrUtils.JGetMappingHROnFailure(hr, strServerURL, false, "Start Full Crawl");
                 }
                 else
                 {
@@ -443,16 +435,16 @@ namespace WebServiceClient
             catch (SoapException ex)
             {
                 NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%s%s%s", "SoapException occurred with the message : ", ex.Message, "\r\nStack Trace : ", ex.StackTrace);
-                num = hRUtils.JGetHRForException(ex, strServerURL, false, null, "Start Full Crawl");
+                hr = hrUtils.JGetHRForException(ex, strServerURL, false, null, "Start Full Crawl");
             }
-            catch (Exception ex2)
+            catch (Exception ex)
             {
-                NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%s%s%s", "Exception occurred with the message : ", ex2.Message, "\r\nStack Trace : ", ex2.StackTrace);
-                num = hRUtils.JGetHRForException(ex2, strServerURL, false, null, "Start Full Crawl");
+                NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%s%s%s", "Exception occurred with the message : ", ex.Message, "\r\nStack Trace : ", ex.StackTrace);
+                hr = hrUtils.JGetHRForException(ex, strServerURL, false, null, "Start Full Crawl");
             }
-            NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%p", "Exiting out with hr = 0x", num);
+            NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%p", "Exiting out with hr = 0x", hr);
             NativeMethods.JRFMS_EndClientLog("JStartFullCrawl", strUserName);
-            return num;
+            return hr;
         }
 
         /// <summary>
@@ -461,9 +453,9 @@ namespace WebServiceClient
         /// </summary>
         public int JIsCrawlCompleted(string strServerURL, string strServiceAppName, ref bool bCrawlCompleted)
         {
-            InsightUtils.HRUtils hRUtils = new InsightUtils.HRUtils();
-            int num = 0;
-            string strUserName = this.JGetUserLogOnName();
+            HRUtils hrUtils = new HRUtils();
+            int hr = 0;
+            string strUserName = JGetUserLogOnName();
             NativeMethods.JRFMS_StartClientLog("JIsCrawlCompleted", strUserName);
             try
             {
@@ -471,13 +463,13 @@ namespace WebServiceClient
                 {
                     throw new ArgumentNullException("strServerURL");
                 }
-                this.SetWebServicePath(strServerURL);
+                SetWebServicePath(strServerURL);
                 NativeMethods.JRFMS_WriteClientLog(strUserName, "%s", "Calling the web service method JWSS_IsCrawlCompleted");
-                num = this.m_InsightWS.JWSS_IsCrawlCompleted(strServerURL, strServiceAppName, ref bCrawlCompleted);
-                if (hRUtils.IsHRFailed(num))
+                hr = m_InsightWS.JWSS_IsCrawlCompleted(strServerURL, strServiceAppName, ref bCrawlCompleted);
+                if (hrUtils.IsHRFailed(hr))
                 {
-                    NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%p", "JWSS_IsCrawlCompleted method failed with HRESULT : 0x", num);
-                    num = hRUtils.JGetMappingHROnFailure(num, strServerURL, false, "Check Crawl Status");
+                    NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%p", "JWSS_IsCrawlCompleted method failed with HRESULT : 0x", hr);
+                    hr = hrUtils.JGetMappingHROnFailure(hr, strServerURL, false, "Check Crawl Status");
                 }
                 else
                 {
@@ -487,23 +479,23 @@ namespace WebServiceClient
             catch (SoapException ex)
             {
                 NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%s%s%s", "SoapException occurred with the message : ", ex.Message, "\r\nStack Trace : ", ex.StackTrace);
-                num = hRUtils.JGetHRForException(ex, strServerURL, false, null, "Check Crawl Status");
+                hr = hrUtils.JGetHRForException(ex, strServerURL, false, null, "Check Crawl Status");
             }
-            catch (Exception ex2)
+            catch (Exception ex)
             {
-                NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%s%s%s", "Exception occurred with the message : ", ex2.Message, "\r\nStack Trace : ", ex2.StackTrace);
-                num = hRUtils.JGetHRForException(ex2, strServerURL, false, null, "Check Crawl Status");
+                NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%s%s%s", "Exception occurred with the message : ", ex.Message, "\r\nStack Trace : ", ex.StackTrace);
+                hr = hrUtils.JGetHRForException(ex, strServerURL, false, null, "Check Crawl Status");
             }
-            NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%p", "Exiting out with hr = 0x", num);
+            NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%p", "Exiting out with hr = 0x", hr);
             NativeMethods.JRFMS_EndClientLog("JIsCrawlCompleted", strUserName);
-            return num;
+            return hr;
         }
 
         public int JRestartSearchServiceAndProcessFullCrawl(string strServerURL, string strServiceAppName)
         {
-            InsightUtils.HRUtils hRUtils = new InsightUtils.HRUtils();
-            int num = 0;
-            string strUserName = this.JGetUserLogOnName();
+            HRUtils hrUtils = new HRUtils();
+            int hr = 0;
+            string strUserName = JGetUserLogOnName();
             NativeMethods.JRFMS_StartClientLog("JRestartSearchServiceAndProcessFullCrawl", strUserName);
             try
             {
@@ -511,15 +503,15 @@ namespace WebServiceClient
                 {
                     throw new ArgumentNullException("strServerURL");
                 }
-                this.SetWebServicePath(strServerURL);
+                SetWebServicePath(strServerURL);
                 NativeMethods.JRFMS_WriteClientLog(strUserName, "%s", "Calling the web service method JWSS_RestartSearchServiceAndProcessFullCrawl");
-                num = this.m_InsightWS.JWSS_RestartSearchServiceAndProcessFullCrawl(strServerURL, strServiceAppName);
-                if (hRUtils.IsHRFailed(num))
+                hr = m_InsightWS.JWSS_RestartSearchServiceAndProcessFullCrawl(strServerURL, strServiceAppName);
+                if (hrUtils.IsHRFailed(hr))
                 {
                     // The log text names JWSS_StartFullCrawl even though the call above is the
                     // restart method, so failures from both methods look alike in the log.
-                    NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%p", "JWSS_StartFullCrawl method failed with HRESULT : 0x", num);
-                    num = hRUtils.JGetMappingHROnFailure(num, strServerURL, false, "Restarting Services");
+                    NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%p", "JWSS_StartFullCrawl method failed with HRESULT : 0x", hr);
+                    hr = hrUtils.JGetMappingHROnFailure(hr, strServerURL, false, "Restarting Services");
                 }
                 else
                 {
@@ -529,23 +521,23 @@ namespace WebServiceClient
             catch (SoapException ex)
             {
                 NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%s%s%s", "SoapException occurred with the message : ", ex.Message, "\r\nStack Trace : ", ex.StackTrace);
-                num = hRUtils.JGetHRForException(ex, strServerURL, false, null, "Restarting Services");
+                hr = hrUtils.JGetHRForException(ex, strServerURL, false, null, "Restarting Services");
             }
-            catch (Exception ex2)
+            catch (Exception ex)
             {
-                NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%s%s%s", "Exception occurred with the message : ", ex2.Message, "\r\nStack Trace : ", ex2.StackTrace);
-                num = hRUtils.JGetHRForException(ex2, strServerURL, false, null, "Restarting Services");
+                NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%s%s%s", "Exception occurred with the message : ", ex.Message, "\r\nStack Trace : ", ex.StackTrace);
+                hr = hrUtils.JGetHRForException(ex, strServerURL, false, null, "Restarting Services");
             }
-            NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%p", "Exiting out with hr = 0x", num);
+            NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%p", "Exiting out with hr = 0x", hr);
             NativeMethods.JRFMS_EndClientLog("JRestartSearchServiceAndProcessFullCrawl", strUserName);
-            return num;
+            return hr;
         }
 
         public int JGetSearchServiceApplicationNames(string strServerURL, ref object[] listOfSearchServiceApps)
         {
-            InsightUtils.HRUtils hRUtils = new InsightUtils.HRUtils();
-            int num = 0;
-            string strUserName = this.JGetUserLogOnName();
+            HRUtils hrUtils = new HRUtils();
+            int hr = 0;
+            string strUserName = JGetUserLogOnName();
             NativeMethods.JRFMS_StartClientLog("JGetSearchServiceApplicationNames", strUserName);
             try
             {
@@ -553,13 +545,13 @@ namespace WebServiceClient
                 {
                     throw new ArgumentNullException("strServerURL");
                 }
-                this.SetWebServicePath(strServerURL);
+                SetWebServicePath(strServerURL);
                 NativeMethods.JRFMS_WriteClientLog(strUserName, "%s", "Calling the web service method JWSS_GetSearchServiceApplicationNames");
-                num = this.m_InsightWS.JWSS_GetSearchServiceApplicationNames(strServerURL, ref listOfSearchServiceApps);
-                if (hRUtils.IsHRFailed(num))
+                hr = m_InsightWS.JWSS_GetSearchServiceApplicationNames(strServerURL, ref listOfSearchServiceApps);
+                if (hrUtils.IsHRFailed(hr))
                 {
-                    NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%p", "JWSS_GetSearchServiceApplicationNames method failed with HRESULT : 0x", num);
-                    num = hRUtils.JGetMappingHROnFailure(num, strServerURL, false, "Get Search Applications");
+                    NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%p", "JWSS_GetSearchServiceApplicationNames method failed with HRESULT : 0x", hr);
+                    hr = hrUtils.JGetMappingHROnFailure(hr, strServerURL, false, "Get Search Applications");
                 }
                 else
                 {
@@ -569,23 +561,23 @@ namespace WebServiceClient
             catch (SoapException ex)
             {
                 NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%s%s%s", "SoapException occurred with the message : ", ex.Message, "\r\nStack Trace : ", ex.StackTrace);
-                num = hRUtils.JGetHRForException(ex, strServerURL, false, null, "Get Search Applications");
+                hr = hrUtils.JGetHRForException(ex, strServerURL, false, null, "Get Search Applications");
             }
-            catch (Exception ex2)
+            catch (Exception ex)
             {
-                NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%s%s%s", "Exception occurred with the message : ", ex2.Message, "\r\nStack Trace : ", ex2.StackTrace);
-                num = hRUtils.JGetHRForException(ex2, strServerURL, false, null, "Get Search Applications");
+                NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%s%s%s", "Exception occurred with the message : ", ex.Message, "\r\nStack Trace : ", ex.StackTrace);
+                hr = hrUtils.JGetHRForException(ex, strServerURL, false, null, "Get Search Applications");
             }
-            NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%p", "Exiting out with hr = 0x", num);
+            NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%p", "Exiting out with hr = 0x", hr);
             NativeMethods.JRFMS_EndClientLog("JGetSearchServiceApplicationNames", strUserName);
-            return num;
+            return hr;
         }
 
         public int JGetScopesForSearchApp(string strServerURL, string strServiceAppName, ref object[] lstOfScopes)
         {
-            InsightUtils.HRUtils hRUtils = new InsightUtils.HRUtils();
-            int num = 0;
-            string strUserName = this.JGetUserLogOnName();
+            HRUtils hrUtils = new HRUtils();
+            int hr = 0;
+            string strUserName = JGetUserLogOnName();
             NativeMethods.JRFMS_StartClientLog("JGetScopesForSearchApp", strUserName);
             try
             {
@@ -593,13 +585,13 @@ namespace WebServiceClient
                 {
                     throw new ArgumentNullException("strServerURL");
                 }
-                this.SetWebServicePath(strServerURL);
+                SetWebServicePath(strServerURL);
                 NativeMethods.JRFMS_WriteClientLog(strUserName, "%s", "Calling the web service method JWSS_GetScopesForSearchApp");
-                num = this.m_InsightWS.JWSS_GetScopesForSearchApp(strServerURL, strServiceAppName, ref lstOfScopes);
-                if (hRUtils.IsHRFailed(num))
+                hr = m_InsightWS.JWSS_GetScopesForSearchApp(strServerURL, strServiceAppName, ref lstOfScopes);
+                if (hrUtils.IsHRFailed(hr))
                 {
-                    NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%p", "JWSS_GetScopesForSearchApp method failed with HRESULT : 0x", num);
-                    num = hRUtils.JGetMappingHROnFailure(num, strServerURL, false, "Getting Sharepoint Scopes");
+                    NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%p", "JWSS_GetScopesForSearchApp method failed with HRESULT : 0x", hr);
+                    hr = hrUtils.JGetMappingHROnFailure(hr, strServerURL, false, "Getting Sharepoint Scopes");
                 }
                 else
                 {
@@ -609,16 +601,16 @@ namespace WebServiceClient
             catch (SoapException ex)
             {
                 NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%s%s%s", "SoapException occurred with the message : ", ex.Message, "\r\nStack Trace : ", ex.StackTrace);
-                num = hRUtils.JGetHRForException(ex, strServerURL, false, null, "Getting Sharepoint Scopes");
+                hr = hrUtils.JGetHRForException(ex, strServerURL, false, null, "Getting Sharepoint Scopes");
             }
-            catch (Exception ex2)
+            catch (Exception ex)
             {
-                NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%s%s%s", "Exception occurred with the message : ", ex2.Message, "\r\nStack Trace : ", ex2.StackTrace);
-                num = hRUtils.JGetHRForException(ex2, strServerURL, false, null, "Getting Sharepoint Scopes");
+                NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%s%s%s", "Exception occurred with the message : ", ex.Message, "\r\nStack Trace : ", ex.StackTrace);
+                hr = hrUtils.JGetHRForException(ex, strServerURL, false, null, "Getting Sharepoint Scopes");
             }
-            NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%p", "Exiting out with hr = 0x", num);
+            NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%p", "Exiting out with hr = 0x", hr);
             NativeMethods.JRFMS_EndClientLog("JGetScopesForSearchApp", strUserName);
-            return num;
+            return hr;
         }
 
         /// <summary>
@@ -629,9 +621,9 @@ namespace WebServiceClient
         /// </summary>
         public int JGetScopesXMLFromServer(string strServerURL, out string strScopesXML)
         {
-            InsightUtils.HRUtils hRUtils = new InsightUtils.HRUtils();
-            int num = 0;
-            string strUserName = this.JGetUserLogOnName();
+            HRUtils hrUtils = new HRUtils();
+            int hr = 0;
+            string strUserName = JGetUserLogOnName();
             strScopesXML = "";
             NativeMethods.JRFMS_StartClientLog("JGetScopesForSearchApp", strUserName);
             try
@@ -640,15 +632,15 @@ namespace WebServiceClient
                 {
                     throw new ArgumentNullException("strServerURL");
                 }
-                this.SetWebServicePath(strServerURL);
+                SetWebServicePath(strServerURL);
                 NativeMethods.JRFMS_WriteClientLog(strUserName, "%s", "Calling the web service method JWSS_GetScopesXMLFromServer");
                 // The server URL is used only to choose the endpoint, because this service call
                 // takes no URL argument.
-                num = this.m_InsightWS.JWSS_GetScopesXMLFromServer(out strScopesXML);
-                if (hRUtils.IsHRFailed(num))
+                hr = m_InsightWS.JWSS_GetScopesXMLFromServer(out strScopesXML);
+                if (hrUtils.IsHRFailed(hr))
                 {
-                    NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%p", "JWSS_GetScopesXMLFromServer method failed with HRESULT : 0x", num);
-                    num = hRUtils.JGetMappingHROnFailure(num, strServerURL, false, "Getting Scopes XML from server");
+                    NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%p", "JWSS_GetScopesXMLFromServer method failed with HRESULT : 0x", hr);
+                    hr = hrUtils.JGetMappingHROnFailure(hr, strServerURL, false, "Getting Scopes XML from server");
                 }
                 else
                 {
@@ -658,16 +650,16 @@ namespace WebServiceClient
             catch (SoapException ex)
             {
                 NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%s%s%s", "SoapException occurred with the message : ", ex.Message, "\r\nStack Trace : ", ex.StackTrace);
-                num = hRUtils.JGetHRForException(ex, strServerURL, false, null, "Getting Scopes XML from server");
+                hr = hrUtils.JGetHRForException(ex, strServerURL, false, null, "Getting Scopes XML from server");
             }
-            catch (Exception ex2)
+            catch (Exception ex)
             {
-                NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%s%s%s", "Exception occurred with the message : ", ex2.Message, "\r\nStack Trace : ", ex2.StackTrace);
-                num = hRUtils.JGetHRForException(ex2, strServerURL, false, null, "Getting Scopes XML from server");
+                NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%s%s%s", "Exception occurred with the message : ", ex.Message, "\r\nStack Trace : ", ex.StackTrace);
+                hr = hrUtils.JGetHRForException(ex, strServerURL, false, null, "Getting Scopes XML from server");
             }
-            NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%p", "Exiting out with hr = 0x", num);
+            NativeMethods.JRFMS_WriteClientLog(strUserName, "%s%p", "Exiting out with hr = 0x", hr);
             NativeMethods.JRFMS_EndClientLog("JGetScopesXMLFromServer", strUserName);
-            return num;
+            return hr;
         }
     }
 }
