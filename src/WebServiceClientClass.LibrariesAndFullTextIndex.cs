@@ -60,7 +60,7 @@ namespace WebServiceClient
                 // A 401 answer is logged as non-fatal and its full trace is skipped, but it is
                 // still mapped to a failure HRESULT. The response is closed to free the
                 // connection.
-                bool bShouldReal = true;
+                bool bDisplayError = true;
                 HttpWebResponse response = (HttpWebResponse)webex.Response;
 
                 if (response != null)
@@ -68,13 +68,13 @@ namespace WebServiceClient
                     if (HttpStatusCode.Unauthorized == response.StatusCode)
                     {
                         NativeMethods.JRFMS_WriteClientLog(strFunctionLog, "%s", "User log on credentials on server is not Administrator. Hence WebException occurred. This is not fatal and should be ignored.");
-                        bShouldReal = false;
+                        bDisplayError = false;
                     }
                     response.Close();
                     response = null;
                 }
 
-                if (bShouldReal)
+                if (bDisplayError)
                 {
                     NativeMethods.JRFMS_WriteClientLog(strFunctionLog, "%s%s%s%s", "WebException occurred with the message : ",
                                                                                    webex.Message,
@@ -141,7 +141,7 @@ namespace WebServiceClient
             }
             catch (WebException webex)
             {
-                bool bShouldReal = true;
+                bool bDisplayError = true;
                 HttpWebResponse response = (HttpWebResponse)webex.Response;
 
                 if (response != null)
@@ -149,13 +149,13 @@ namespace WebServiceClient
                     if (HttpStatusCode.Unauthorized == response.StatusCode)
                     {
                         NativeMethods.JRFMS_WriteClientLog(strFunctionLog, "%s", "User log on credentials on server is not Administrator. Hence WebException occurred. This is not fatal and should be ignored.");
-                        bShouldReal = false;
+                        bDisplayError = false;
                     }
                     response.Close();
                     response = null;
                 }
 
-                if (bShouldReal)
+                if (bDisplayError)
                 {
                     NativeMethods.JRFMS_WriteClientLog(strFunctionLog, "%s%s%s%s", "WebException occurred with the message : ",
                                                                                    webex.Message,
@@ -228,7 +228,7 @@ namespace WebServiceClient
             }
             catch (WebException webex)
             {
-                bool bShouldReal = true;
+                bool bDisplayError = true;
                 HttpWebResponse response = (HttpWebResponse)webex.Response;
 
                 if (response != null)
@@ -236,13 +236,13 @@ namespace WebServiceClient
                     if (HttpStatusCode.Unauthorized == response.StatusCode)
                     {
                         NativeMethods.JRFMS_WriteClientLog(strFunctionLog, "%s", "User log on credentials on server is not Administrator. Hence WebException occurred. This is not fatal and should be ignored.");
-                        bShouldReal = false;
+                        bDisplayError = false;
                     }
                     response.Close();
                     response = null;
                 }
 
-                if (bShouldReal)
+                if (bDisplayError)
                 {
                     NativeMethods.JRFMS_WriteClientLog(strFunctionLog, "%s%s%s%s", "WebException occurred with the message : ",
                                                                                    webex.Message,

@@ -338,8 +338,8 @@ namespace WebServiceClient
                 // Support HTTPS
                 strRootUrl = strRootUrl.ToLower();
                 int HttpIndex = strRootUrl.IndexOf("http");
-                int isSecure = strRootUrl.IndexOf("https");
-                if ((HttpIndex == 0) && isSecure == -1 && (webStatus == System.Net.WebExceptionStatus.ProtocolError))
+                int HttpsIndex = strRootUrl.IndexOf("https");
+                if ((HttpIndex == 0) && HttpsIndex == -1 && (webStatus == System.Net.WebExceptionStatus.ProtocolError))
                 {
                     // Can be redirection to Https, so switch to Https
                     strRootUrl = strRootUrl.Replace("http", "https");
@@ -624,8 +624,8 @@ namespace WebServiceClient
                 // Support HTTPS
                 strRootUrl = strRootUrl.ToLower();
                 int HttpIndex = strRootUrl.IndexOf("http");
-                int isSecure = strRootUrl.IndexOf("https");
-                if ((HttpIndex == 0) && isSecure == -1 && (webStatus == System.Net.WebExceptionStatus.ProtocolError))
+                int HttpsIndex = strRootUrl.IndexOf("https");
+                if ((HttpIndex == 0) && HttpsIndex == -1 && (webStatus == System.Net.WebExceptionStatus.ProtocolError))
                 {
                     // Can be redirection to Https, so switch to Https
                     strRootUrl = strRootUrl.Replace("http", "https");
