@@ -597,9 +597,8 @@ namespace WebServiceClient
             // outside that range are left as they are.
             String strInputObject = strObject;
 
-            String strResultObject = strInputObject;
             //Converts the string to its corresponding hex string
-            strResultObject = StringToHexString(strResultObject);
+            String strResultObject = StringToHexString(strInputObject);
             
             // Each match is the two hex digits of one byte whose value is 00 through 1F. Because
             // every byte is padded to four digits, as in "0009, ", only the last two digits sit
