@@ -192,59 +192,11 @@ namespace WebServiceClient
 
                     NativeMethods.JRFMS_WriteClientLog(strUserLogOnName, "%s", "Modifying Stored Procedure");
 
-                    // The path is built from the process working directory, not the assembly
-                    // folder, so the script must sit in whatever directory the host was started
-                    // from.
-                    String strFileName = Environment.CurrentDirectory + "\\Modify_StoredProc_Adddocument.sql";
-                    FileInfo finfo = new FileInfo(strFileName);
+                    // Execute Modify_StoredProc_Adddocument.sql
+                    iRetVal = ExecuteScriptFilesForSharepoint("Modify_StoredProc_Adddocument.sql", cmdSql, 0);
 
-                    if (finfo.Exists)
+                    if (iRetVal != 0)
                     {
-                        String strSqlStatement = "";
-
-                        // This is a simple batch splitter. A line counts as a separator only when
-                        // it is exactly "go" in any case; surrounding spaces or text on that line
-                        // keep it inside the batch. The reader is closed once the loop ends, or when
-                        // a batch fails.
-                        using (StreamReader reader = finfo.OpenText())
-                        {
-                            while (reader.EndOfStream != true)
-                            {
-                                String strLine = reader.ReadLine();
-
-                                if (strLine.Equals("go", System.StringComparison.OrdinalIgnoreCase))
-                                {
-                                    cmdSql.CommandType = CommandType.Text;
-                                    cmdSql.CommandText = strSqlStatement;
-
-                                    InsightExecuteNonQuery(ref cmdSql, 0);
-                                    strSqlStatement = "";
-                                }
-                                else
-                                {
-                                    // The lines of a batch are joined with line breaks.
-                                    strSqlStatement = strSqlStatement + (strSqlStatement.Length == 0 ? "" : "\r\n") + strLine;
-                                }
-                            }
-                        }
-
-                        // Any text after the last "go" line forms a final batch and is run here;
-                        // an empty remainder is skipped.
-                        if (strSqlStatement.Length != 0)
-                        {
-                            cmdSql.CommandType = CommandType.Text;
-                            cmdSql.CommandText = strSqlStatement;
-                            InsightExecuteNonQuery(ref cmdSql, 0);
-                            strSqlStatement = "";
-                        }
-
-                    }
-                    else
-                    {
-                        // The missing script is reported through this fixed code. Everything after
-                        // it is skipped, including the index creation and the crawls.
-                        iRetVal = -2147219713;
-                        NativeMethods.JRFMS_WriteClientLog(strUserLogOnName, "%s", "Script file to Modify_StoredProc_Adddocument.sql does not exist.");
                         goto FinishUp;
                     }
 
