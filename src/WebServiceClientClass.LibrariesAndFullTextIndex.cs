@@ -675,8 +675,6 @@ namespace WebServiceClient
                         strResult = strResult.Replace(@"\r", "");
                         strResult = strResult.Replace(@"\n", "");
                     }
-                    datareader.Dispose();
-                    datareader.Close();
                 }
             }
             catch (SqlException ex)
@@ -712,8 +710,6 @@ namespace WebServiceClient
                             }
                         }
                     } while (datareader.NextResult() && nNumberOfParameters == 0);
-                    datareader.Dispose();
-                    datareader.Close();
                 }
             }
             catch (SqlException ex)
